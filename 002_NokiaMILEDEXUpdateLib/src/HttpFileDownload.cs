@@ -396,7 +396,7 @@ namespace Nokia.MILEDEX.UpdateLib {
                     ExceptionHelper.ProcessUnhandledExceptionLogOnly( e.Error );
                 }
                 else {
-                    result = IsHashOK( tmpFilename, reqInfo.ExpectedSHA1Hash, reqInfo.ExpectedFileSize ) ? DownloadResult.Finished : DownloadResult.FailedHashIsNotOK;
+                    result = IsHashOK( tmpFilename, reqInfo.ExpectedSHA1Hash, reqInfo.ExpectedFileSize ) ? DownloadResult.Finished : DownloadResult.FailedIntegrity;
                 }
 
 

@@ -1,0 +1,195 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using Nokia.MILEDEX.UpdateLib;
+using Xunit;
+
+namespace NSUpdateMgr.Tests
+{
+    /// <summary>The catalogue rules, through NInstallConfig.LoadConfigFile as the update check calls it.</summary>
+    public class CatalogueTests
+    {
+        public CatalogueTests()
+        {
+            TestEnvironment.Init();
+        }
+
+        static string[] Ids(IEnumerable maps)
+        {
+            return maps.Cast<NProgramConfigMap>().Select(m => m.ProgramID).ToArray();
+        }
+
+        [Fact]
+        public void LoadsProgramsWithSetupAndNoUnmetManagerVersion()
+        {
+            NInstallConfig config = TestEnvironment.LoadCatalogue();
+
+            Assert.Equal(new[] { "runtime", "app-maps", "maps-voices", "suite", "app-mail", "security-fix", "nordic-help", "model-tool", "itanium-driver" },
+                Ids(config.ListPrograms));
+            Assert.Equal("test-operator", config.OperatorInXML);
+            Assert.Equal("http://127.0.0.1/packages/maps-en.exe", config.GetProgram("app-maps").ConfigSel.PackageUri.ToString());
+            Assert.Equal("Suomi", config.GetLangName("fi-fi"));
+            Assert.False(config.GetProgram("itanium-driver").ConfigSel.IsSupportedByCurrentWindowsVer);
+        }
+
+        [Fact]
+        public void PreferredLanguagesChooseEachProgramsConfigAndCategoryNames()
+        {
+            NInstallConfig config = TestEnvironment.LoadCatalogue();
+            config.SetPreferredLanguages(new[] { "fi-FI", "en-GB" });
+
+            Assert.Equal("fi-FI", config.GetProgram("app-maps").LangID);
+            Assert.Equal("Kartat", config.GetProgram("app-maps").ConfigSel.Name);
+            Assert.Equal("en-GB", config.GetProgram("runtime").LangID);
+            Assert.Equal("Sovellukset", config.GetCatName("apps"));
+
+            // Region-free match: en-US finds the en-GB build; "no" finds the nb-NO build.
+            config.SetPreferredLanguages(new[] { "en-US" });
+            Assert.Equal("en-GB", config.GetProgram("app-maps").LangID);
+            config.SetPreferredLanguages(new[] { "no", "en-GB" });
+            Assert.Equal("nb-NO", config.GetProgram("nordic-help").LangID);
+            Assert.Equal("en-GB", config.GetProgram("app-maps").LangID);
+        }
+
+        [Fact]
+        public void LangFromProgramFollowsItsSourceLanguage()
+        {
+            NInstallConfig config = TestEnvironment.LoadCatalogue();
+            NProgramConfigMap maps = config.GetProgram("app-maps"), voices = config.GetProgram("maps-voices");
+            Assert.True(voices.State.IsFixedLanguage);
+
+            maps.LangID = "fi-FI";
+            config.ListPrograms.SetDependantLanguages(maps);
+            Assert.Equal("fi-FI", voices.LangID);
+            Assert.Equal("en-GB", config.GetProgram("suite").LangID);
+        }
+
+        [Fact]
+        public void CategoriesSortInCatalogueOrder()
+        {
+            NInstallConfig config = TestEnvironment.LoadCatalogue();
+            config.SetPreferredLanguages(new[] { "en-GB" });
+            ArrayList programs = new ArrayList(config.ListPrograms);
+            programs.Sort(config.GetCatComparer());
+
+            string[] categories = programs.Cast<NProgramConfigMap>().Select(m => m.ConfigSel.CategoryID).ToArray();
+            Assert.Equal(5, categories.TakeWhile(c => c == "apps").Count());
+            Assert.All(categories.Skip(5), c => Assert.Equal("system", c));
+            Assert.Equal("System", config.GetCatName("system"));
+        }
+
+        [Fact]
+        public void ModelFilterKeepsMatchingAndUnrestrictedPrograms()
+        {
+            NInstallConfig config = TestEnvironment.LoadCatalogue();
+            config.FilterBySupportedModels(new[] { "rx-51" });
+            Assert.NotNull(config.GetProgram("model-tool"));
+            Assert.Equal(9, config.ListPrograms.Count);
+
+            config.FilterBySupportedModels(new[] { "RM-1" });
+            Assert.Null(config.GetProgram("model-tool"));
+            Assert.Equal(8, config.ListPrograms.Count);
+        }
+
+        [Fact]
+        public void InstalledVersionComesFromTheRegistry()
+        {
+            TestEnvironment.SetProgramValue("Maps", "Version", null);
+            NProgramConfig maps = TestEnvironment.LoadCatalogue().GetProgram("app-maps").ConfigSel;
+            Assert.False(maps.IsInstalled);
+            Assert.False(maps.IsMandatoryUpdate);
+
+            TestEnvironment.SetProgramValue("Maps", "Version", "1.5.0");
+            maps = TestEnvironment.LoadCatalogue().GetProgram("app-maps").ConfigSel;
+            Assert.True(maps.IsOlderInstalled);
+            Assert.False(maps.IsSameOrNewerInstalled);
+            Assert.True(maps.IsMandatoryUpdate);
+
+            TestEnvironment.SetProgramValue("Maps", "Version", "2.0.0");
+            maps = TestEnvironment.LoadCatalogue().GetProgram("app-maps").ConfigSel;
+            Assert.True(maps.IsSameOrNewerInstalled);
+            Assert.False(maps.IsMandatoryUpdate);
+            TestEnvironment.SetProgramValue("Maps", "Version", null);
+
+            // A value that only exists marks the package version as installed.
+            TestEnvironment.SetProgramValue("Mail", "Installed", "");
+            NInstallConfig config = TestEnvironment.LoadCatalogue();
+            Assert.Equal(new Version(1, 2, 0), config.GetProgram("app-mail").ConfigSel.InstalledVersionNumber);
+            Assert.True(config.GetProgram("security-fix").IsMandatoryUpdate);
+            Assert.DoesNotContain("app-mail", Ids(config.ListPrograms.GetSelected()));
+            TestEnvironment.SetProgramValue("Mail", "Installed", null);
+        }
+
+        [Fact]
+        public void SelectionSpreadsToDependenciesAndBundleChildren()
+        {
+            NInstallConfig config = TestEnvironment.LoadCatalogue();
+            foreach (NProgramConfigMap map in config.ListPrograms)
+            {
+                map.State.IsSelected = false;
+            }
+            NProgramConfigMap maps = config.GetProgram("app-maps"), runtime = config.GetProgram("runtime");
+            NProgramConfigMap suite = config.GetProgram("suite"), mail = config.GetProgram("app-mail");
+
+            maps.State.IsSelected = true;
+            Assert.True(runtime.State.IsSelected);
+            Assert.True(runtime.State.IsDependedOn);
+            Assert.False(runtime.State.IsEnabled);
+
+            suite.State.IsSelected = true;
+            Assert.True(mail.State.IsSelected);
+            Assert.Equal(new[] { "runtime", "app-maps", "suite", "app-mail" }, Ids(config.ListPrograms.GetSelected()));
+
+            ArrayList order = new ArrayList { maps, suite, runtime };
+            Assert.Equal(new[] { "runtime", "app-maps", "suite" }, Ids(ProgramCfgMapList.MakeDepOrder(order)));
+            Assert.Equal(new[] { "runtime", "app-maps" }, Ids(config.ListPrograms.GetDependingConfigs(runtime)));
+
+            suite.State.IsSelected = false;
+            Assert.False(mail.State.IsSelected);
+            maps.State.IsSelected = false;
+            Assert.True(runtime.State.IsSelected);
+            Assert.False(runtime.State.IsDependedOn);
+        }
+
+        [Fact]
+        public void IgnoreListIsStoredAndANewerVersionEndsIgnoreThisOne()
+        {
+            string file = Path.Combine(TestEnvironment.InstallDir, "ignorelist.xml");
+            TestEnvironment.LoadCatalogue().GetProgram("app-maps").IgnoreState = IgnoreState.eIgnoreThisOne;
+            TestEnvironment.LoadCatalogue().GetProgram("suite").IgnoreState = IgnoreState.eIgnoreAllFuture;
+            Assert.True(File.Exists(file));
+
+            NInstallConfig config = TestEnvironment.LoadCatalogue();
+            Assert.Equal(IgnoreState.eIgnoreThisOne, config.GetProgram("app-maps").IgnoreState);
+            Assert.Equal(IgnoreState.eIgnoreAllFuture, config.GetProgram("suite").IgnoreState);
+            Assert.True(config.GetProgram("app-maps").IsInIgnoreList);
+            Assert.False(config.GetProgram("app-maps").State.IsSelected);
+
+            // The catalogue now offers versions newer than the ones ignored.
+            File.WriteAllText(file, File.ReadAllText(file).Replace("version_major=\"2\"", "version_major=\"1\"").Replace("version_major=\"3\"", "version_major=\"2\""));
+            config = TestEnvironment.LoadCatalogue();
+            Assert.Equal(IgnoreState.eDoNotIgnore, config.GetProgram("app-maps").IgnoreState);
+            Assert.Equal(IgnoreState.eIgnoreAllFuture, config.GetProgram("suite").IgnoreState);
+
+            config.GetProgram("suite").IgnoreState = IgnoreState.eDoNotIgnore;
+            Assert.Equal(IgnoreState.eDoNotIgnore, TestEnvironment.LoadCatalogue().GetProgram("suite").IgnoreState);
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void SignedCatalogueVerifiesUntilAByteChanges()
+        {
+            string signed = Path.Combine(TestEnvironment.Root, "signed.xml");
+            NXMLRSig.SignXMLFile(TestEnvironment.Catalogue, signed, Path.Combine(TestEnvironment.BinDir, "catalogue-signer.pfx"), "stand-in");
+            Assert.True(NXMLRSig.VerifyXMLFile(signed));
+            Assert.False(NXMLRSig.VerifyXMLFile(TestEnvironment.Catalogue));
+
+            byte[] bytes = File.ReadAllBytes(signed);
+            int at = Array.IndexOf(bytes, (byte)'K');
+            bytes[at] = (byte)'C';
+            File.WriteAllBytes(signed, bytes);
+            Assert.False(NXMLRSig.VerifyXMLFile(signed));
+        }
+    }
+}
