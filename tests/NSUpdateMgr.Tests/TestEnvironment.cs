@@ -1,5 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using Microsoft.Win32;
 using Nokia.MILEDEX.UpdateLib;
 
@@ -15,6 +19,8 @@ namespace NSUpdateMgr.Tests
         public static readonly string Root = Path.Combine(Path.GetTempPath(), "nsum-tests");
         public static readonly string InstallDir = Path.Combine(Root, "install");
         public static readonly string Catalogue = Path.Combine(BinDir, "Data", "server", "catalogue.xml");
+        public static readonly string ServerDir = Path.Combine(Root, "server");
+        public static readonly string ServerRoot;
         public const string UpdateManagerKey = @"Software\Nokia\UpdateManager";
         public const string ProgramsKey = @"Software\NSUMTest";
 
@@ -29,12 +35,96 @@ namespace NSUpdateMgr.Tests
             Environment.SetEnvironmentVariable("TEMP", Path.Combine(Root, "temp"));
             Stubs.UserEnvironment.Install();
 
+            ServerRoot = StartServer();
             Registry.LocalMachine.DeleteSubKeyTree(ProgramsKey, false);
+            Registry.LocalMachine.DeleteSubKeyTree(BookletKey, false);
             using (RegistryKey key = Registry.LocalMachine.CreateSubKey(UpdateManagerKey))
             {
                 key.SetValue("INSTALLDIR", InstallDir);
                 key.SetValue("IconMaxAge", 7, RegistryValueKind.DWord);
+                key.SetValue("UpdateURL", ServerRoot + "catalogue-FALLBACK.xml");
+                key.SetValue("ConfigurationURL", ServerRoot + "configuration");
             }
+        }
+
+        public const string BookletKey = @"SOFTWARE\Nokia\Booklet\BuildInformation";
+
+        // Held for the whole run: the server stops when this process closes its standard input.
+        static Process server;
+
+        /// <summary>Starts the stand-in update server on a free loopback port, serving a copy of Data/server.</summary>
+        static string StartServer()
+        {
+            Directory.CreateDirectory(ServerDir);
+            foreach (string file in Directory.GetFiles(Path.Combine(BinDir, "Data", "server"), "*", SearchOption.AllDirectories))
+            {
+                string target = Path.Combine(ServerDir, file.Substring(Path.Combine(BinDir, "Data", "server").Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target);
+            }
+            int port = FreePort();
+            server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(BinDir, "UpdateServer.exe") + "\" " + port + " \"" + ServerDir + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+            });
+            string root = "http://127.0.0.1:" + port + "/";
+            for (int i = 0; i < 100; i++)
+            {
+                try
+                {
+                    new WebClient().DownloadData(root + "icons/maps.png");
+                    return root;
+                }
+                catch (WebException)
+                {
+                    Thread.Sleep(100);
+                }
+            }
+            throw new InvalidOperationException("stand-in update server did not start");
+        }
+
+        public static int FreePort()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        /// <summary>Sets the variant code that the configuration request carries; null sends none.</summary>
+        public static void SetVariant(string code)
+        {
+            Registry.LocalMachine.DeleteSubKeyTree(BookletKey, false);
+            if (code != null)
+            {
+                using (RegistryKey key = Registry.LocalMachine.CreateSubKey(BookletKey))
+                {
+                    key.SetValue("variantcode", code);
+                }
+            }
+        }
+
+        /// <summary>Writes a variant of the served catalogue with some text replaced.</summary>
+        public static void ServeCatalogue(string name, string oldText, string newText)
+        {
+            File.WriteAllText(Path.Combine(ServerDir, name), File.ReadAllText(Catalogue).Replace(oldText, newText));
+        }
+
+        public static UpdateCheckResult Check(WebUpdate update)
+        {
+            UpdateCheckResult result = UpdateCheckResult.Unknown;
+            using (ManualResetEvent done = new ManualResetEvent(false))
+            {
+                update.UpdateCheckFinished += r => { result = r; done.Set(); };
+                update.StartUpdateCheck(true);
+                if (!done.WaitOne(60000))
+                {
+                    throw new TimeoutException("update check did not finish");
+                }
+            }
+            return result;
         }
 
         public static void Init()
