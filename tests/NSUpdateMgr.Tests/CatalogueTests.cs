@@ -25,7 +25,7 @@ namespace NSUpdateMgr.Tests
         {
             NInstallConfig config = TestEnvironment.LoadCatalogue();
 
-            Assert.Equal(new[] { "runtime", "app-maps", "maps-voices", "suite", "app-mail", "security-fix", "nordic-help", "model-tool", "itanium-driver" },
+            Assert.Equal(new[] { "runtime", "app-maps", "maps-voices", "suite", "app-mail", "security-fix", "nordic-help", "model-tool", "itanium-driver", "nokia-update-manager" },
                 Ids(config.ListPrograms));
             Assert.Equal("test-operator", config.OperatorInXML);
             Assert.Equal("http://127.0.0.1/packages/maps-en.exe", config.GetProgram("app-maps").ConfigSel.PackageUri.ToString());
@@ -85,11 +85,11 @@ namespace NSUpdateMgr.Tests
             NInstallConfig config = TestEnvironment.LoadCatalogue();
             config.FilterBySupportedModels(new[] { "rx-51" });
             Assert.NotNull(config.GetProgram("model-tool"));
-            Assert.Equal(9, config.ListPrograms.Count);
+            Assert.Equal(10, config.ListPrograms.Count);
 
             config.FilterBySupportedModels(new[] { "RM-1" });
             Assert.Null(config.GetProgram("model-tool"));
-            Assert.Equal(8, config.ListPrograms.Count);
+            Assert.Equal(9, config.ListPrograms.Count);
         }
 
         [Fact]

@@ -31,24 +31,6 @@ namespace NSUpdateMgr.Tests
             return File.ReadAllText(Path.Combine(dir, "tmp", "NSUMPLLog.txt"));
         }
 
-        /// <summary>Mono keeps a registry key it has read in memory: a fresh AppDomain reads what another process wrote.</summary>
-        static object ReadRegistry(string key, string name)
-        {
-            AppDomain domain = AppDomain.CreateDomain("registry", null, AppDomain.CurrentDomain.SetupInformation);
-            try
-            {
-                domain.SetData("key", key);
-                domain.SetData("name", name);
-                domain.DoCallBack(() => AppDomain.CurrentDomain.SetData("value",
-                    Registry.GetValue((string)AppDomain.CurrentDomain.GetData("key"), (string)AppDomain.CurrentDomain.GetData("name"), null)));
-                return domain.GetData("value");
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
-        }
-
         static string Scratch()
         {
             string dir = Path.Combine(Path.GetTempPath(), "nsumpl-" + Guid.NewGuid().ToString("N"));
@@ -63,7 +45,7 @@ namespace NSUpdateMgr.Tests
             string dir = Scratch();
             Run(dir, "SetUiCulture=zh-CN");
 
-            Assert.Equal("zh-cn", ReadRegistry(Key, "CurrentUICulture"));
+            Assert.Equal("zh-cn", TestEnvironment.ReadRegistry(Key, "CurrentUICulture"));
             Assert.Equal("link", File.ReadAllText(Path.Combine(dir, Programs, "alnorel", "alnorel Booklet 软件更新程序.lnk")));
             Assert.False(Directory.Exists(Path.Combine(dir, Programs, "Nokia")));
         }
@@ -74,7 +56,7 @@ namespace NSUpdateMgr.Tests
             string dir = Scratch();
             Run(dir, "SetUiCulture=nn-NO");
 
-            Assert.Equal("no", ReadRegistry(Key, "CurrentUICulture"));
+            Assert.Equal("no", TestEnvironment.ReadRegistry(Key, "CurrentUICulture"));
             Assert.Equal(new[] { "Programvareoppdatering for Nokia Booklet.lnk" },
                 Array.ConvertAll(Directory.GetFiles(Path.Combine(dir, Programs, "Nokia")), Path.GetFileName));
         }
@@ -90,7 +72,7 @@ namespace NSUpdateMgr.Tests
             }
             string log = Run(dir, "SomethingElse=1");
 
-            Assert.Equal("untouched", ReadRegistry(Key, "CurrentUICulture"));
+            Assert.Equal("untouched", TestEnvironment.ReadRegistry(Key, "CurrentUICulture"));
             Assert.True(File.Exists(Path.Combine(dir, Programs, "Nokia", "Software Updater.lnk")));
             Assert.Contains("Could not find SetUiCulture= from the list", log);
         }

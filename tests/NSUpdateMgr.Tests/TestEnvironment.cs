@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Xml;
 using Microsoft.Win32;
 using Nokia.MILEDEX.UpdateLib;
 
@@ -61,6 +62,15 @@ namespace NSUpdateMgr.Tests
                 string target = Path.Combine(ServerDir, file.Substring(Path.Combine(BinDir, "Data", "server").Length + 1));
                 Directory.CreateDirectory(Path.GetDirectoryName(target));
                 File.Copy(file, target);
+            }
+            // Every package is a copy of the stand-in installer.
+            XmlDocument catalogue = new XmlDocument();
+            catalogue.Load(Catalogue);
+            foreach (XmlElement setup in catalogue.GetElementsByTagName("setup-prog", "http://www.nokia.com/nsi/setup#"))
+            {
+                string package = Path.Combine(ServerDir, setup.GetAttribute("path"));
+                Directory.CreateDirectory(Path.GetDirectoryName(package));
+                File.Copy(Path.Combine(BinDir, "Installer.exe"), package, true);
             }
             int port = FreePort();
             server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(BinDir, "UpdateServer.exe") + "\" " + port + " \"" + ServerDir + "\"")
@@ -136,6 +146,30 @@ namespace NSUpdateMgr.Tests
             NInstallConfig config = new NInstallConfig();
             config.LoadConfigFile(Catalogue, "http://127.0.0.1/catalogue.xml");
             return config;
+        }
+
+        /// <summary>Mono keeps a registry key it has read in memory: a fresh AppDomain reads what another process wrote.</summary>
+        public static object ReadRegistry(string key, string name)
+        {
+            AppDomain domain = AppDomain.CreateDomain("registry", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.SetData("key", key);
+                domain.SetData("name", name);
+                domain.DoCallBack(() => AppDomain.CurrentDomain.SetData("value",
+                    Registry.GetValue((string)AppDomain.CurrentDomain.GetData("key"), (string)AppDomain.CurrentDomain.GetData("name"), null)));
+                return domain.GetData("value");
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        /// <summary>Removes a program's registry key, so a value that an installer writes later is read afresh.</summary>
+        public static void ForgetProgram(string subKey)
+        {
+            Registry.LocalMachine.DeleteSubKeyTree(ProgramsKey + "\\" + subKey, false);
         }
 
         public static void SetProgramValue(string subKey, string name, string value)
