@@ -27,32 +27,27 @@ namespace Nokia.Launcher.NSUpdateMgr
             InstallationState state = (InstallationState)value[0];
             switch (state)
             {
-                case InstallationState.FileWriteFailed:
+                case InstallationState.FailedFileError:
                 {
                     return LocalizedString.GetString("ids-updatemanager-failed-file-write");
                 }
-                case InstallationState.DownloadCorrupted:
+                case InstallationState.FailedDownloadCorrupted:
                 {
                     return LocalizedString.GetString("ids-updatemanager-failed-download-corrupted");
                 }
-                case InstallationState.DownloadFailed:
+                case InstallationState.FailedNetworkError:
                 {
                     return LocalizedString.GetString("ids-updatemanager-failed-http");
                 }
-                case InstallationState.InstallationFailed:
+                case InstallationState.Failed:
                 {
                     return LocalizedString.GetString("ids-updatemanager-failed-install");
                 }
-                case InstallationState.Installed:
-                {
-                    // Installed states deliberately show no status text.
-                    return "";
-                }
-                case InstallationState.Scheduled:
+                case InstallationState.ToBeInstalled:
                 {
                     return LocalizedString.GetString("ids-updatemanager-to-be-installed");
                 }
-                case InstallationState.DownloadInProgress:
+                case InstallationState.Downloading:
                 {
                     return LocalizedString.GetString("ids-updatemanager-downloading");
                 }
@@ -60,7 +55,7 @@ namespace Nokia.Launcher.NSUpdateMgr
                 {
                     return LocalizedString.GetString("ids-updatemanager-downloaded");
                 }
-                case InstallationState.InstallInProgress:
+                case InstallationState.Installing:
                 {
                     string installerDisplayName;
                     // A null installer name is formatted as an empty string, so the localized text
@@ -71,7 +66,7 @@ namespace Nokia.Launcher.NSUpdateMgr
                         installerDisplayName = "";
                     return string.Format(LocalizedString.GetString("ids-updatemanager-installing-to"), installerDisplayName);
                 }
-                case InstallationState.InstallationCompleted:
+                case InstallationState.Done:
                 {
                     string installerDisplayName2;
                     if (value[1] != null)
@@ -84,7 +79,7 @@ namespace Nokia.Launcher.NSUpdateMgr
                 {
                     return LocalizedString.GetString("ids-updatemanager-cancelled");
                 }
-                case InstallationState.Postponed:
+                case InstallationState.Scheduled:
                 {
                     return LocalizedString.GetString("ids-updatemanager-scheduled");
                 }
@@ -485,7 +480,7 @@ namespace Nokia.Launcher.NSUpdateMgr
                     {
                         // A restored update returns as undecided and pre-selected, so it is
                         // offered for installation at once.
-                        config.IgnoreState = IgnoreState.Undecided;
+                        config.IgnoreState = IgnoreState.eDoNotIgnore;
                         config.State.IsSelected = true;
                     }
                 }
@@ -535,11 +530,11 @@ namespace Nokia.Launcher.NSUpdateMgr
                 // rebuilt below.
                 if (cdlg.Result == PromptIgnoreDialog.Button.Ignore)
                 {
-                    configMap.IgnoreState = IgnoreState.Ignored;
+                    configMap.IgnoreState = IgnoreState.eIgnoreAllFuture;
                 }
                 else if (cdlg.Result == PromptIgnoreDialog.Button.IgnoreVersion)
                 {
-                    configMap.IgnoreState = IgnoreState.IgnoredOneVersion;
+                    configMap.IgnoreState = IgnoreState.eIgnoreThisOne;
                 }
                 // Rebuilding drops the newly ignored item from the visible list and updates the
                 // buttons.

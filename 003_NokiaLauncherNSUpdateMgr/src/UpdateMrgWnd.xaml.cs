@@ -316,7 +316,7 @@ namespace Nokia.Launcher.NSUpdateMgr
                     if (NetworkChecker.Is3gConnectionFirstRoute())
                     {
                         MessageBoxResult result;
-                        result = ObronorMessageBox.Show(LocalizedString.GetString("ids-updatemanager-3g_warning"), "", MessageBoxButton.YesNo);
+                        result = NMessageBox.Show(LocalizedString.GetString("ids-updatemanager-3g_warning"), "", MessageBoxButton.YesNo);
                         if (result != MessageBoxResult.Yes)
                         {
                             return;
@@ -332,7 +332,7 @@ namespace Nokia.Launcher.NSUpdateMgr
                     if (NetworkChecker.Is3gConnectionFirstRoute())
                     {
                         MessageBoxResult result;
-                        result = ObronorMessageBox.Show(LocalizedString.GetString("ids-updatemanager-3g_warning"), "", MessageBoxButton.YesNo);
+                        result = NMessageBox.Show(LocalizedString.GetString("ids-updatemanager-3g_warning"), "", MessageBoxButton.YesNo);
                         if (result != MessageBoxResult.Yes)
                         {
                             // Declining the 3G warning in -update_now mode closes the window
@@ -396,7 +396,7 @@ namespace Nokia.Launcher.NSUpdateMgr
         private void CancelButton_Click(object sender, System.Windows.RoutedEventArgs e)
         {
             MessageBoxResult result;
-            result = ObronorMessageBox.Show(LocalizedString.GetString("ids-updatemanager-cancel-confirmation"), "", MessageBoxButton.YesNo);
+            result = NMessageBox.Show(LocalizedString.GetString("ids-updatemanager-cancel-confirmation"), "", MessageBoxButton.YesNo);
             if (result == MessageBoxResult.Yes)
             {
                 // The Cancel button is hidden only after the user confirms. Declining leaves the
@@ -741,7 +741,7 @@ namespace Nokia.Launcher.NSUpdateMgr
             if (installationState == InstallationProgress.Installed && this.rebootRequired)
             {
                 MessageBoxResult result;
-                result = ObronorMessageBox.Show(LocalizedString.GetString("ids-reboot"), "", MessageBoxButton.YesNo);
+                result = NMessageBox.Show(LocalizedString.GetString("ids-reboot"), "", MessageBoxButton.YesNo);
                 if (result == MessageBoxResult.Yes)
                 {
                     Nokia.NLib.SystemUtils.Reboot();
@@ -750,7 +750,7 @@ namespace Nokia.Launcher.NSUpdateMgr
             else if (installationState == InstallationProgress.Installing)
             {
                 MessageBoxResult result;
-                result = ObronorMessageBox.Show(LocalizedString.GetString("ids-updatemanager-close-confirmation"), "", MessageBoxButton.YesNo);
+                result = NMessageBox.Show(LocalizedString.GetString("ids-updatemanager-close-confirmation"), "", MessageBoxButton.YesNo);
                 // Only an explicit No keeps the window open during installation.
                 if (result == MessageBoxResult.No)
                 {
