@@ -32,7 +32,7 @@ namespace Nokia.Launcher.NSUpdateMgr
         private readonly WebInstallQueue _installQueue = new WebInstallQueue();
         private UpdCheckState _updateCheckState = UpdCheckState.Idle;
         private bool _isConfigLoaded;
-        private string _selectedDrive = Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles));
+        private string _selectedDrive;
         private ulong _sizeSelected;
         private TimeSpan _timeSelected;
 
@@ -69,11 +69,12 @@ namespace Nokia.Launcher.NSUpdateMgr
         }
 
         /// <summary>
-        /// Root of the drive to install to, such as "C:\"; one of FixedDrives.
+        /// Root of the drive to install to, such as "C:\"; one of FixedDrives. At first the drive
+        /// that holds Program Files.
         /// </summary>
         public string SelectedDrive
         {
-            get { return _selectedDrive; }
+            get { return _selectedDrive ?? (_selectedDrive = Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles))); }
             set { _selectedDrive = value; OnPropertyChanged("SelectedDrive"); }
         }
 

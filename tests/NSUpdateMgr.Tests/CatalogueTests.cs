@@ -31,6 +31,8 @@ namespace NSUpdateMgr.Tests
             Assert.Equal("http://127.0.0.1/packages/maps-en.exe", config.GetProgram("app-maps").ConfigSel.PackageUri.ToString());
             Assert.Equal("Suomi", config.GetLangName("fi-fi"));
             Assert.False(config.GetProgram("itanium-driver").ConfigSel.IsSupportedByCurrentWindowsVer);
+            Assert.True(config.GetProgram("runtime").ConfigSel.IsHidden);
+            Assert.False(config.GetProgram("app-maps").ConfigSel.IsHidden);
         }
 
         [Fact]

@@ -127,9 +127,12 @@ namespace NSUpdateMgr.Tests
             UpdateCheckResult result = UpdateCheckResult.Unknown;
             using (ManualResetEvent done = new ManualResetEvent(false))
             {
-                update.UpdateCheckFinished += r => { result = r; done.Set(); };
+                UpdateCheckFinishedEventHandler finished = r => { result = r; done.Set(); };
+                update.UpdateCheckFinished += finished;
                 update.StartUpdateCheck(true);
-                if (!done.WaitOne(60000))
+                bool ended = done.WaitOne(60000);
+                update.UpdateCheckFinished -= finished;
+                if (!ended)
                 {
                     throw new TimeoutException("update check did not finish");
                 }
