@@ -13,6 +13,11 @@ namespace NSUpdateMgr.Tests
         public CatalogueTests()
         {
             TestEnvironment.Init();
+            // Other tests install some of these programs.
+            foreach (string program in new[] { "Runtime", "Maps", "Mail" })
+            {
+                TestEnvironment.ForgetProgram(program);
+            }
         }
 
         static string[] Ids(IEnumerable maps)
