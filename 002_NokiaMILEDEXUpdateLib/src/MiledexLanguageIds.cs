@@ -26,17 +26,10 @@ namespace Nokia.MILEDEX.UpdateLib
             {
                 return "";
             }
-            for (int i = 0; i < irregular.GetLength(0); i++)
-            {
-                if (irregular[i, 0].Equals(languageId, StringComparison.OrdinalIgnoreCase))
-                {
-                    return irregular[i, 1];
-                }
-            }
             // "fr-fr" -> "fr-FR"
             int dash = languageId.IndexOf('-');
-            return dash < 0 ? languageId.ToLowerInvariant()
-                : languageId.Substring(0, dash).ToLowerInvariant() + languageId.Substring(dash).ToUpperInvariant();
+            return Lookup(languageId, 0) ?? (dash < 0 ? languageId.ToLowerInvariant()
+                : languageId.Substring(0, dash).ToLowerInvariant() + languageId.Substring(dash).ToUpperInvariant());
         }
 
         public static string ConvertUICultureIdToLanguageId(string uiCultureId)
@@ -45,14 +38,22 @@ namespace Nokia.MILEDEX.UpdateLib
             {
                 return "";
             }
+            return Lookup(uiCultureId, 1) ?? uiCultureId.ToLowerInvariant();
+        }
+
+        /// <summary>
+        /// The other name of an irregular id found in column "from" of the table, or null.
+        /// </summary>
+        private static string Lookup(string id, int from)
+        {
             for (int i = 0; i < irregular.GetLength(0); i++)
             {
-                if (irregular[i, 1].Equals(uiCultureId, StringComparison.OrdinalIgnoreCase))
+                if (irregular[i, from].Equals(id, StringComparison.OrdinalIgnoreCase))
                 {
-                    return irregular[i, 0];
+                    return irregular[i, 1 - from];
                 }
             }
-            return uiCultureId.ToLowerInvariant();
+            return null;
         }
     }
 }
