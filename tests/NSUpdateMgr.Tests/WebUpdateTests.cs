@@ -84,12 +84,21 @@ namespace NSUpdateMgr.Tests
         }
 
         [Fact]
-        public void IconThatCannotBeFetchedIsReported()
+        public void IconThatCannotBeFetchedIsReportedUnlessARecentCopyExists()
         {
             TestEnvironment.ServeCatalogue("catalogue-NOICON.xml", "icons/maps.png", "icons/absent.png");
             TestEnvironment.SetVariant("NOICON");
+            WebUpdate update = new WebUpdate();
+            string localIcon = Path.Combine(update.InstCfg.ConfigXMLDir, "icons", "absent.png");
+            File.Delete(localIcon);
+            Assert.Equal(UpdateCheckResult.FinishedSomeIconsMissing, TestEnvironment.Check(update));
 
-            Assert.Equal(UpdateCheckResult.FinishedSomeIconsMissing, TestEnvironment.Check(new WebUpdate()));
+            // A local icon younger than IconMaxAge (7 days) stands in for one that cannot be fetched.
+            File.WriteAllText(localIcon, "icon");
+            Assert.Equal(UpdateCheckResult.Finished, TestEnvironment.Check(update));
+            Assert.True(File.Exists(localIcon));
+            File.SetLastWriteTime(localIcon, DateTime.Now.AddDays(-8));
+            Assert.Equal(UpdateCheckResult.FinishedSomeIconsMissing, TestEnvironment.Check(update));
             TestEnvironment.SetVariant(null);
         }
 
