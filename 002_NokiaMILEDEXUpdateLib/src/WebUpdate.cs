@@ -98,15 +98,16 @@ namespace Nokia.MILEDEX.UpdateLib
             if (requestID == _catalogueRequest)
             {
                 OnCatalogueDownloaded(result, path);
+                return;
             }
-            else if (HttpFileDownload.Succeeded(result))
+            // Icons arrive under a temporary name, so a failed download leaves the old icon.
+            string icon = path.Substring(0, path.Length - ".new".Length);
+            if (HttpFileDownload.Succeeded(result))
             {
-                // Icons arrive under a temporary name, so a failed download leaves the old icon.
-                string icon = path.Substring(0, path.Length - ".new".Length);
                 File.Delete(icon);
                 File.Move(path, icon);
             }
-            else if (!IsIconYoung(path.Substring(0, path.Length - ".new".Length)))
+            else if (!IsIconYoung(icon))
             {
                 _missingIcons++;
             }
