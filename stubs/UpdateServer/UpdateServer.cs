@@ -12,6 +12,7 @@ using System.Net;
 using System.Security.Cryptography;
 using System.Xml;
 using Nokia.MILEDEX.UpdateLib;
+using Nokia.NLib;
 
 namespace Stubs
 {
@@ -93,7 +94,7 @@ namespace Stubs
                     using (SHA1 sha = SHA1.Create())
                     {
                         byte[] bytes = System.IO.File.ReadAllBytes(package);
-                        setup.SetAttribute("sha1checksum", BitConverter.ToString(sha.ComputeHash(bytes)).Replace("-", ""));
+                        setup.SetAttribute("sha1checksum", StringUtils.ToHexString(sha.ComputeHash(bytes)));
                         setup.SetAttribute("filesize", bytes.Length.ToString());
                     }
                 }
