@@ -68,7 +68,7 @@ namespace Nokia.NLib
             Version verValue = null;
             if(!String.IsNullOrEmpty(strVer))
               try { verValue = new Version(strVer); }
-              catch(FormatException) { }
+              catch(Exception e) when (e is FormatException || e is ArgumentException || e is OverflowException) { }
             return verValue;
         }
 

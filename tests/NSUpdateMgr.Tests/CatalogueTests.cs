@@ -1,9 +1,14 @@
 using System;
 using System.Collections;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Nokia.MILEDEX.UpdateLib;
 using Xunit;
+
+// The version resource that the catalogue's file-tool finds in this assembly.
+[assembly: AssemblyFileVersion("2.5.1.7")]
 
 namespace NSUpdateMgr.Tests
 {
@@ -30,7 +35,7 @@ namespace NSUpdateMgr.Tests
         {
             NInstallConfig config = TestEnvironment.LoadCatalogue();
 
-            Assert.Equal(new[] { "runtime", "app-maps", "maps-voices", "suite", "app-mail", "security-fix", "nordic-help", "model-tool", "itanium-driver", "nokia-update-manager" },
+            Assert.Equal(new[] { "runtime", "app-maps", "maps-voices", "suite", "app-mail", "security-fix", "nordic-help", "model-tool", "itanium-driver", "nokia-update-manager", "viewer", "platform-update", "file-tool" },
                 Ids(config.ListPrograms));
             Assert.Equal("test-operator", config.OperatorInXML);
             Assert.Equal("http://127.0.0.1/packages/maps-en.exe", config.GetProgram("app-maps").ConfigSel.PackageUri.ToString());
@@ -81,8 +86,8 @@ namespace NSUpdateMgr.Tests
             programs.Sort(config.GetCatComparer());
 
             string[] categories = programs.Cast<NProgramConfigMap>().Select(m => m.ConfigSel.CategoryID).ToArray();
-            Assert.Equal(5, categories.TakeWhile(c => c == "apps").Count());
-            Assert.All(categories.Skip(5), c => Assert.Equal("system", c));
+            Assert.Equal(7, categories.TakeWhile(c => c == "apps").Count());
+            Assert.All(categories.Skip(7), c => Assert.Equal("system", c));
             Assert.Equal("System", config.GetCatName("system"));
         }
 
@@ -92,11 +97,11 @@ namespace NSUpdateMgr.Tests
             NInstallConfig config = TestEnvironment.LoadCatalogue();
             config.FilterBySupportedModels(new[] { "rx-51" });
             Assert.NotNull(config.GetProgram("model-tool"));
-            Assert.Equal(10, config.ListPrograms.Count);
+            Assert.Equal(13, config.ListPrograms.Count);
 
             config.FilterBySupportedModels(new[] { "RM-1" });
             Assert.Null(config.GetProgram("model-tool"));
-            Assert.Equal(9, config.ListPrograms.Count);
+            Assert.Equal(12, config.ListPrograms.Count);
         }
 
         [Fact]
@@ -106,6 +111,13 @@ namespace NSUpdateMgr.Tests
             NProgramConfig maps = TestEnvironment.LoadCatalogue().GetProgram("app-maps").ConfigSel;
             Assert.False(maps.IsInstalled);
             Assert.False(maps.IsMandatoryUpdate);
+
+            // Text that is no version, or too large a number, counts as no version.
+            foreach (string text in new[] { "7", "abc", "1.99999999999" })
+            {
+                TestEnvironment.SetProgramValue("Maps", "Version", text);
+                Assert.False(TestEnvironment.LoadCatalogue().GetProgram("app-maps").ConfigSel.IsInstalled);
+            }
 
             TestEnvironment.SetProgramValue("Maps", "Version", "1.5.0");
             maps = TestEnvironment.LoadCatalogue().GetProgram("app-maps").ConfigSel;
@@ -126,6 +138,39 @@ namespace NSUpdateMgr.Tests
             Assert.True(config.GetProgram("security-fix").IsMandatoryUpdate);
             Assert.DoesNotContain("app-mail", Ids(config.ListPrograms.GetSelected()));
             TestEnvironment.SetProgramValue("Mail", "Installed", null);
+        }
+
+        [Fact]
+        public void InstalledVersionComesFromAFilesVersionResource()
+        {
+            TestEnvironment.SetProgramValue("Tools", "File", Path.Combine(TestEnvironment.BinDir, "NSUpdateMgr.Tests.dll"));
+            Assert.Equal(new Version(2, 5, 1, 7), TestEnvironment.LoadCatalogue().GetProgram("file-tool").ConfigSel.InstalledVersionNumber);
+
+            // A file without a version resource is an error; a missing one leads to the next rule:
+            // the folder of the Dir value holding the catalogue's filename.
+            TestEnvironment.SetProgramValue("Tools", "File", TestEnvironment.Catalogue);
+            Assert.Equal(1006, Assert.Throws<Win32Exception>(() => TestEnvironment.LoadCatalogue().GetProgram("file-tool").ConfigSel.InstalledVersionNumber).NativeErrorCode);
+            TestEnvironment.SetProgramValue("Tools", "File", Path.Combine(TestEnvironment.Root, "missing.dll"));
+            Assert.Null(TestEnvironment.LoadCatalogue().GetProgram("file-tool").ConfigSel.InstalledVersionNumber);
+            TestEnvironment.SetProgramValue("Tools", "Dir", Path.Combine(TestEnvironment.BinDir, "Installer.exe"));
+            Assert.Equal(new Version(2, 5, 1, 7), TestEnvironment.LoadCatalogue().GetProgram("file-tool").ConfigSel.InstalledVersionNumber);
+            TestEnvironment.ForgetProgram("Tools");
+        }
+
+        [Fact]
+        public void ProgramNeedingANewerManagerThanTheInstalledOneIsLeftOut()
+        {
+            File.WriteAllText(TestEnvironment.InstalledProducts, "{0E1F2A3B-4C5D-6E7F-8091-A2B3C4D5E6F7} {497F769F-281B-4DD3-9372-FE3C55B1A43C} 3.1.0\n");
+            try
+            {
+                string[] ids = Ids(TestEnvironment.LoadCatalogue().ListPrograms);
+                Assert.Contains("needs-installed-manager", ids);
+                Assert.DoesNotContain("needs-newer-manager", ids);
+            }
+            finally
+            {
+                File.Delete(TestEnvironment.InstalledProducts);
+            }
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using Nokia.MILEDEX.UpdateLib;
 using Xunit;
@@ -22,6 +23,7 @@ namespace NSUpdateMgr.Tests
             {
                 TestEnvironment.ForgetProgram(program);
             }
+            File.Delete(TestEnvironment.InstalledProducts);
             TestEnvironment.SetVariant(null);
             WebUpdate update = new WebUpdate();
             Assert.Equal(UpdateCheckResult.Finished, TestEnvironment.Check(update));
@@ -75,6 +77,20 @@ namespace NSUpdateMgr.Tests
             Assert.True(Program("runtime").ConfigSel.IsSameOrNewerInstalled);
             Assert.True(allSucceeded);
             Assert.False(rebootRequested);
+        }
+
+        [Fact]
+        public void MsiAndMsuPackagesInstallThroughWindowsInstaller()
+        {
+            Assert.Null(Program("viewer").ConfigSel.InstalledVersionNumber);
+            Install(null, "viewer", "platform-update");
+
+            Assert.Equal(InstallationState.Done, Program("viewer").State.CurrentState);
+            Assert.Equal(InstallationState.Done, Program("platform-update").State.CurrentState);
+            NInstallConfig config = TestEnvironment.LoadCatalogue();
+            Assert.Equal(new Version(2, 1, 0), config.GetProgram("viewer").ConfigSel.InstalledVersionNumber);
+            config.GetProgram("viewer").State.IsSelected = true;
+            Assert.DoesNotContain(config.GetProgram("viewer"), config.ListPrograms.GetSelected().Cast<NProgramConfigMap>());
         }
 
         [Fact]

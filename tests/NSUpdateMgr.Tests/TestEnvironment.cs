@@ -22,6 +22,8 @@ namespace NSUpdateMgr.Tests
         public static readonly string Catalogue = Path.Combine(BinDir, "Data", "server", "catalogue.xml");
         public static readonly string ServerDir = Path.Combine(Root, "server");
         public static readonly string ServerRoot;
+        /// <summary>The Windows Installer stand-in's list of installed products.</summary>
+        public static readonly string InstalledProducts = Path.Combine(Root, "msi-products.txt");
         public const string UpdateManagerKey = @"Software\Nokia\UpdateManager";
         public const string ProgramsKey = @"Software\NSUMTest";
 
@@ -35,6 +37,13 @@ namespace NSUpdateMgr.Tests
             Directory.CreateDirectory(Path.Combine(Root, "temp"));
             Environment.SetEnvironmentVariable("TEMP", Path.Combine(Root, "temp"));
             Stubs.UserEnvironment.Install();
+            // msiexec.exe and wusa.exe start from the System folder, which is "" under Mono: the current folder.
+            string system = Path.Combine(Root, "system");
+            Directory.CreateDirectory(system);
+            File.Copy(Path.Combine(BinDir, "msiexec.exe"), Path.Combine(system, "msiexec.exe"));
+            File.Copy(Path.Combine(BinDir, "msiexec.exe"), Path.Combine(system, "wusa.exe"));
+            Directory.SetCurrentDirectory(system);
+            Environment.SetEnvironmentVariable("MSI_PRODUCTS_FILE", InstalledProducts);
 
             ServerRoot = StartServer();
             Registry.LocalMachine.DeleteSubKeyTree(ProgramsKey, false);
@@ -63,14 +72,17 @@ namespace NSUpdateMgr.Tests
                 Directory.CreateDirectory(Path.GetDirectoryName(target));
                 File.Copy(file, target);
             }
-            // Every package is a copy of the stand-in installer.
+            // Every package that Data/server does not hold is a copy of the stand-in installer.
             XmlDocument catalogue = new XmlDocument();
             catalogue.Load(Catalogue);
             foreach (XmlElement setup in catalogue.GetElementsByTagName("setup-prog", "http://www.nokia.com/nsi/setup#"))
             {
                 string package = Path.Combine(ServerDir, setup.GetAttribute("path"));
                 Directory.CreateDirectory(Path.GetDirectoryName(package));
-                File.Copy(Path.Combine(BinDir, "Installer.exe"), package, true);
+                if (!File.Exists(package))
+                {
+                    File.Copy(Path.Combine(BinDir, "Installer.exe"), package);
+                }
             }
             int port = FreePort();
             server = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(BinDir, "UpdateServer.exe") + "\" " + port + " \"" + ServerDir + "\"")

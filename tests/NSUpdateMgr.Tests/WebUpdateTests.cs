@@ -26,7 +26,7 @@ namespace NSUpdateMgr.Tests
             DateTime before = DateTime.Now.AddSeconds(-1);
 
             Assert.Equal(UpdateCheckResult.Finished, TestEnvironment.Check(update));
-            Assert.Equal(10, update.InstCfg.ListPrograms.Count);
+            Assert.Equal(13, update.InstCfg.ListPrograms.Count);
             Assert.True(File.Exists(Path.Combine(update.InstCfg.ConfigXMLDir, "icons", "maps.png")));
             Assert.Equal(Path.Combine(update.InstCfg.ConfigXMLDir, "icons", "maps.png"), update.InstCfg.GetProgram("app-maps").ConfigSel.ImagePathAbsolute);
             Assert.InRange(UpdateManagerConfig.GetLastChecked(TestEnvironment.ServerRoot + "catalogue.xml"), before, DateTime.Now);
