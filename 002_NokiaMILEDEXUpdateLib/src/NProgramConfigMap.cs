@@ -96,6 +96,7 @@ namespace Nokia.MILEDEX.UpdateLib
                 _configSel = value;
                 OnPropertyChanged("ConfigSel");
                 OnPropertyChanged("IsInstalledAnyVer");
+                OnPropertyChanged("LangID");
             }
         }
 

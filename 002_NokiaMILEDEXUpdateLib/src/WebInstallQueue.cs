@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 
 namespace Nokia.MILEDEX.UpdateLib
 {
@@ -9,7 +10,7 @@ namespace Nokia.MILEDEX.UpdateLib
     /// finished download to a SetupRunner, which installs while later downloads go on. Each
     /// program's State follows its progress; AllFinished is raised once every program has ended.
     /// </summary>
-    public class WebInstallQueue
+    public class WebInstallQueue : INotifyPropertyChanged
     {
         /// <summary>
         /// A SetupRunner that can withdraw a program that is queued but not yet started.
@@ -50,6 +51,7 @@ namespace Nokia.MILEDEX.UpdateLib
         public event WebInstallQueueDownloadFinishedEventHandler DownloadFinished;
         public event WebInstallQueueRunningChanged RunningChanged;
         public event WebInstallQueueTaskFinishedEventHandler TaskFinished;
+        public event PropertyChangedEventHandler PropertyChanged;
 
         public WebInstallQueue()
         {
@@ -245,6 +247,10 @@ namespace Nokia.MILEDEX.UpdateLib
             if (RunningChanged != null)
             {
                 RunningChanged();
+            }
+            if (PropertyChanged != null)
+            {
+                PropertyChanged(this, new PropertyChangedEventArgs("IsRunning"));
             }
         }
     }
