@@ -186,16 +186,19 @@ namespace Nokia.NLib
         protected void EnqueueKey(S key)
         {
             lock (_keyPool.SyncRoot)
+            {
                 _keyPool.Push(key);
 
-            // Starts a worker only when none is marked running; a running worker drains new keys
-            // in its own loop.
-            if (!_isWorkerRunning)
-            {
-                _isWorkerRunning = true;
+                // Starts a worker only when none is marked running; a running worker drains new keys
+                // in its own loop. The flag is read and cleared under the pool's lock, so a key
+                // pushed while the worker is leaving starts a new worker.
+                if (!_isWorkerRunning)
+                {
+                    _isWorkerRunning = true;
 
-                // Start worker thread
-                _worker.BeginInvoke(this, null, null, null);
+                    // Start worker thread
+                    _worker.BeginInvoke(this, null, null, null);
+                }
             }
         }
 
@@ -218,7 +221,17 @@ namespace Nokia.NLib
                 // The worker exits as soon as the pool is empty, and the next EnqueueKey starts a
                 // new one.
                 if (!DequeueKey(out key))
+                {
+                    lock (_keyPool.SyncRoot)
+                    {
+                        if (_keyPool.Count > 0)
+                            continue;
+                        _isWorkerRunning = false;
+                        if (disposed)
+                            _dequeueDelayEvent.Close();
+                    }
                     break;
+                }
 
                 try
                 {
@@ -237,9 +250,6 @@ namespace Nokia.NLib
                     this.OnError(ex);
                 }
             }
-
-            _isWorkerRunning = false;
-            _isWorkerRunning = false;
         }
         #endregion
 
@@ -286,12 +296,19 @@ namespace Nokia.NLib
 
         protected virtual void Dispose(bool disposing)
         {
-            // The disposed flag makes repeated calls harmless; only the timer is released here.
+            // The disposed flag makes repeated calls harmless. The gate is opened so that a
+            // worker waiting on the disarmed timer goes on; it closes the gate when it leaves.
             if (!disposed)
             {
                 if (_dequeueDelayTimer != null)
                 {
                     _dequeueDelayTimer.Dispose();
+                }
+                _dequeueDelayEvent.Set();
+                lock (_keyPool.SyncRoot)
+                {
+                    if (!_isWorkerRunning)
+                        _dequeueDelayEvent.Close();
                 }
 
                 disposed = true;

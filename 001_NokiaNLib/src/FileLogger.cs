@@ -42,7 +42,7 @@ namespace Nokia.NLib
 				// This walks from the file after the current one round to the one before it, so
 				// the list runs oldest first and leaves out the current file. With 5 files and
 				// current 3, it checks 4, 5, 1, 2.
-				for (int n = FileNumber + 1; n != FileNumber; n++)
+				for (int n = FileNumber + 1; n != FileNumber; n = n < MaxFileNumber ? n + 1 : FirstFileNumber)
 				{
 					if (n > MaxFileNumber)
 						n = FirstFileNumber;

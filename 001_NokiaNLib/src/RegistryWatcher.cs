@@ -166,6 +166,7 @@ namespace Nokia.NLib
                         switch (index)
                         {
                             case 0:
+                                evt.Reset();
                                 // Runs on the worker thread, so handlers that touch UI must
                                 // marshal to their own dispatcher.
                                 RaiseChangedEvent();
@@ -196,6 +197,7 @@ namespace Nokia.NLib
             // Returns false without starting a second worker if one is already running.
             if (!_worker.IsBusy)
             {
+                _terminateEvent.Reset();
                 _worker.RunWorkerAsync();
                 return true;
             }
@@ -240,8 +242,8 @@ namespace Nokia.NLib
         }
 
         /// <summary>
-        /// StopAsync runs on both the Dispose and finalizer paths; the worker is disposed only from
-        /// Dispose.
+        /// StopAsync runs on both the Dispose and finalizer paths; the worker and the terminate
+        /// event are disposed only from Dispose.
         /// </summary>
         protected virtual void Dispose(bool disposing)
         {
@@ -250,6 +252,7 @@ namespace Nokia.NLib
             if (disposing)
             {
                 _worker.Dispose();
+                _terminateEvent.Close();
             }
         }
         #endregion

@@ -1,4 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
 using Microsoft.Win32;
 using Nokia.NLib;
 using Xunit;
@@ -45,6 +49,44 @@ namespace NSUpdateMgr.Tests
             Assert.Equal("not < xml", ExceptionHelper.MakeErrorText(new Exception("not < xml")));
             Exception empty = new Exception("");
             Assert.Equal(empty.ToString(), ExceptionHelper.MakeErrorText(empty));
+        }
+
+        [Fact]
+        public void LogFileListRunsFromTheFileAfterTheCurrentOneRoundToTheOneBefore()
+        {
+            string dir = Path.Combine(TestEnvironment.Root, "logs");
+            Directory.CreateDirectory(dir);
+            for (int n = 1; n <= 5; n++)
+            {
+                File.WriteAllText(Path.Combine(dir, "log" + n + ".txt"), "");
+            }
+            Type fileLogger = typeof(Win32).Assembly.GetType("Nokia.NLib.FileLogger");
+            object logger = Activator.CreateInstance(fileLogger);
+            fileLogger.GetField("BaseDirPath").SetValue(logger, dir);
+
+            // A new logger writes to file 1.
+            Task<object> names = Task.Run(() => fileLogger.GetProperty("FileNames").GetValue(logger));
+            Assert.True(names.Wait(5000));
+            Assert.Equal(new[] { "log2.txt", "log3.txt", "log4.txt", "log5.txt" },
+                ((List<string>)names.Result).ConvertAll(Path.GetFileName));
+        }
+
+        class KeyPool : Stack<string>, IItemKeyPool<string>
+        {
+            public object SyncRoot { get { return this; } }
+        }
+
+        [Fact]
+        public void DisposeLetsAWorkerWaitingForTheDelayFetch()
+        {
+            ManualResetEvent fetched = new ManualResetEvent(false);
+            AsyncDataProvider<string, string> provider = new AsyncDataProvider<string, string>(new KeyPool(), TimeSpan.FromHours(1));
+            provider.FetchItemDoWork += key => { fetched.Set(); return key; };
+            provider.GetItemAsync("icon");
+
+            Assert.False(fetched.WaitOne(300));
+            provider.Dispose();
+            Assert.True(fetched.WaitOne(5000));
         }
     }
 }

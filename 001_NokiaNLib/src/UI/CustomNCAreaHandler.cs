@@ -99,9 +99,8 @@ namespace Nokia.NLib.UI
             // Handle caption buttons
             if (fe.Name == "closeButton")
             {
-                // Closes directly, without asking ICallBack; only the close command path consults
-                // it.
-                wnd.Close();
+                // Closes as the close command does, so ICallBack can keep the window open.
+                OnCloseWindow(wnd, e);
                 return;
             }
 
@@ -229,8 +228,8 @@ namespace Nokia.NLib.UI
                     if (wnd.ActualWidth + deltaX < 0 || wnd.ActualHeight + deltaY < 0)
                         return;
 
-                    wnd.Width  += deltaX;
-                    wnd.Height += deltaY;
+                    wnd.Width  = wnd.ActualWidth + deltaX;
+                    wnd.Height = wnd.ActualHeight + deltaY;
                 }
 
                 // Updated only after a step is applied; early returns keep the old point, so a

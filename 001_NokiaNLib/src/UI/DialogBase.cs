@@ -273,11 +273,12 @@ namespace Nokia.NLib.UI
         }
 
         /// <summary>
-        /// Any press with the left button held drags the whole window.
+        /// Any press with the left button held drags the whole window, unless it started a resize
+        /// on a border, which holds the mouse capture.
         /// </summary>
         private void OnMouseDown(object sender, MouseButtonEventArgs args)
         {
-            if (args.LeftButton == MouseButtonState.Pressed)
+            if (args.LeftButton == MouseButtonState.Pressed && !this.IsMouseCaptured)
             {
                 this.DragMove();
             }
@@ -460,7 +461,7 @@ namespace Nokia.NLib.UI
 
                 // lastPoint is updated after every applied resize, so the next move is measured
                 // against it.
-                this.lastPoint = new Point(this.Width, this.Height);
+                this.lastPoint = new Point(p.X, p.Y);
                 return;
             }
 

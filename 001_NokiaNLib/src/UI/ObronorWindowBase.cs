@@ -97,9 +97,11 @@ namespace Nokia.NLib.UI
         private Point GetCursorScreenPos()
         {
             // The screen position comes from Windows Forms so the offset stays correct while the
-            // window itself moves under the cursor.
+            // window itself moves under the cursor. It is in pixels, so it is scaled to the
+            // device-independent units of the window's size and position.
             System.Drawing.Point pt = System.Windows.Forms.Cursor.Position;
-            return new Point(pt.X, pt.Y);
+            Matrix toDevice = PresentationSource.FromVisual(this).CompositionTarget.TransformToDevice;
+            return new Point(pt.X / toDevice.M11, pt.Y / toDevice.M22);
         }
 
 
@@ -402,16 +404,18 @@ namespace Nokia.NLib.UI
             originalTop = Top;
             originalLeft = Left;
 
-            System.Drawing.Point windowCenter = new System.Drawing.Point((int)Left, (int)Top);
+            // Screens are measured in pixels, the window in device-independent units.
+            Matrix toDevice = PresentationSource.FromVisual(this).CompositionTarget.TransformToDevice;
+            System.Drawing.Point windowCenter = new System.Drawing.Point((int)(Left * toDevice.M11), (int)(Top * toDevice.M22));
 
             this.Width = System.Windows.Forms.Screen.FromPoint(windowCenter).
-                                                 WorkingArea.Width;
+                                                 WorkingArea.Width / toDevice.M11;
             this.Height = System.Windows.Forms.Screen.FromPoint(windowCenter).
-                                                 WorkingArea.Height;
+                                                 WorkingArea.Height / toDevice.M22;
             Top = System.Windows.Forms.Screen.FromPoint(windowCenter).
-                                                 WorkingArea.Top;
+                                                 WorkingArea.Top / toDevice.M22;
             Left = System.Windows.Forms.Screen.FromPoint(windowCenter).
-                                                 WorkingArea.Left;
+                                                 WorkingArea.Left / toDevice.M11;
 
             CustomWindowState = WindowState.Maximized;            
         }
@@ -453,14 +457,14 @@ namespace Nokia.NLib.UI
 
         public Storyboard WindowActivateAnimation
         {
-            get { return (Storyboard)GetValue(WindowBase.WindowActivateAnimationProperty); }
-            set { SetValue(WindowBase.WindowActivateAnimationProperty, value); }
+            get { return (Storyboard)GetValue(WindowActivateAnimationProperty); }
+            set { SetValue(WindowActivateAnimationProperty, value); }
         }
 
         public Storyboard WindowDeactivateAnimation
         {
-            get { return (Storyboard)GetValue(WindowBase.WindowDeactivateAnimationProperty); }
-            set { SetValue(WindowBase.WindowDeactivateAnimationProperty, value); }
+            get { return (Storyboard)GetValue(WindowDeactivateAnimationProperty); }
+            set { SetValue(WindowDeactivateAnimationProperty, value); }
         }
 
         /// <summary>
@@ -469,6 +473,7 @@ namespace Nokia.NLib.UI
         /// </summary>
         protected override void OnActivated(EventArgs e)
         {
+            base.OnActivated(e);
             if (WindowActivateAnimation != null)
             {
                 Storyboard sb = WindowActivateAnimation;
@@ -479,6 +484,7 @@ namespace Nokia.NLib.UI
 
         protected override void OnDeactivated(EventArgs e)
         {
+            base.OnDeactivated(e);
             if (WindowDeactivateAnimation != null)
             {
                 Storyboard sb = WindowDeactivateAnimation;

@@ -64,6 +64,7 @@ namespace Nokia.NLib.UI
         /// </summary>
         protected override void OnActivated(EventArgs e)
         {
+            base.OnActivated(e);
             if (WindowActivateAnimation != null)
             {
                 Storyboard sb = WindowActivateAnimation;
@@ -74,6 +75,7 @@ namespace Nokia.NLib.UI
 
         protected override void OnDeactivated(EventArgs e)
         {
+            base.OnDeactivated(e);
             if (WindowDeactivateAnimation != null)
             {
                 Storyboard sb = WindowDeactivateAnimation;
