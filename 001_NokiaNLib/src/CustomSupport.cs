@@ -158,6 +158,9 @@ namespace Nokia.NLib
             // false: no file or line data is needed, only the methods.
             StackTrace trace = new StackTrace (ex, false);
             StackFrame[] frames = trace.GetFrames ();
+            // An exception that was built but never thrown has no frames.
+            if (frames == null)
+                return null;
 
             //This is an exception of type annotated with the ContextIdAttribute 
             //Examine the stack trace, looking for the lowest method annotated 
@@ -247,15 +250,15 @@ namespace Nokia.NLib
 
         public static string NewMPlatformErrorXml (string strMessage)
         {
-            // strMessage is inserted verbatim, so it must already be valid XML text.
+            // strMessage is escaped, so any text, "&" and "<" included, reads back unchanged.
             return "<error><errorentry>" +
-                "<description>" + strMessage + "</description></errorentry></error>";
+                "<description>" + System.Security.SecurityElement.Escape (strMessage) + "</description></errorentry></error>";
         }
 
         public static string NewMPlatformErrorXml (long nCode, string strMessage)
         {
             return "<error><errorentry>" +
-                "<description>" + strMessage + "</description>" +
+                "<description>" + System.Security.SecurityElement.Escape (strMessage) + "</description>" +
                 "<errorcode>" + nCode.ToString (System.Globalization.CultureInfo.InvariantCulture) +
                 "</errorcode></errorentry></error>";
         }
@@ -288,7 +291,7 @@ namespace Nokia.NLib
 
         public static void TraceWarningNoConf(string message, IDictionary<string, object> properties)
         {
-            WriteToWindowsEventLog(message + properties.ToString(), EventLogEntryType.Warning);
+            WriteToWindowsEventLog(message + "\r\n" + string.Join ("\r\n", properties), EventLogEntryType.Warning);
         }
 
         private static void StandardTrace (System.Exception ex, EventLogEntryType eventLogEntryType)

@@ -56,8 +56,8 @@ namespace Nokia.NLib
           uint cchBuf = DEFAULT_BUFFER_SIZE;
           StringBuilder lpPathBuffer = new StringBuilder((int)cchBuf);
           INSTALLSTATE isStatus = (INSTALLSTATE)MsiLocateComponent(strComponent, lpPathBuffer, ref cchBuf);
-          // ABSENT also returns the buffer contents, as well as a locally installed component.
-          if(isStatus == INSTALLSTATE.LOCAL || isStatus == INSTALLSTATE.ABSENT)
+          // A component installed locally or run from source has a path; an absent one has none.
+          if(isStatus == INSTALLSTATE.LOCAL || isStatus == INSTALLSTATE.SOURCE)
             return lpPathBuffer.ToString();
           return "";
         }
@@ -176,7 +176,7 @@ namespace Nokia.NLib
         private const int DEFAULT_BUFFER_SIZE = 512;
         private const uint ERROR_MORE_DATA = 234;
         private const uint ERROR_UNKNINSTALLED_PRODUCT = 1605;
-        private const uint ERROR_BAD_CONFIGURATION = 1608;
+        private const uint ERROR_BAD_CONFIGURATION = 1610;
 
         #endregion // Constants
 

@@ -30,15 +30,14 @@ namespace Nokia.NLib
 
 		public static string TimeSpanToHHMMSS(TimeSpan ts)
 		{
-			// Only the Hours component is used, so whole days are dropped: 1 day 2 h 3 min 4 s
-			// gives "02:03:04".
-			return string.Format( CultureInfo.CurrentCulture, "{0:00}:{1:00}:{2:00}", ts.Hours, ts.Minutes, ts.Seconds );
+			// Whole days count as hours: 1 day 2 h 3 min 4 s gives "26:03:04".
+			return string.Format( CultureInfo.CurrentCulture, "{0:00}:{1:00}:{2:00}", (int)ts.TotalHours, ts.Minutes, ts.Seconds );
 		}
 
 		public static string TimeSpanToHHMMSS(TimeSpan ts, bool bMustShowHours)
 		{
 			// Below one hour the result is just minutes and seconds, such as "05:09".
-			if (bMustShowHours || (ts.Hours > 0))
+			if (bMustShowHours || ((int)ts.TotalHours > 0))
 				return TimeSpanToHHMMSS( ts );
 
 			return string.Format(CultureInfo.CurrentCulture, "{0:00}:{1:00}", ts.Minutes, ts.Seconds);

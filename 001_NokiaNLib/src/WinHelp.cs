@@ -59,16 +59,24 @@ namespace Nokia.NLib
             ShowHelpTopic(helpFileFullPath, 0);
         }
 
+        /// <summary>
+        /// Owner of the help window, created once: destroying it would close the help it owns.
+        /// </summary>
+        static System.Windows.Forms.Form frmTmp;
+
         public static void ShowHelpTopic(string helpFileFullPath, int topicId)
         {
             try
             {
                 if (File.Exists(helpFileFullPath))
                 {
-                    // A temporary Windows Forms window supplies the owner handle that HtmlHelp
+                    // A hidden Windows Forms window supplies the owner handle that HtmlHelp
                     // needs. CreateControl forces that handle to be created.
-                    System.Windows.Forms.Form frmTmp = new System.Windows.Forms.Form();
-                    frmTmp.CreateControl();
+                    if (frmTmp == null)
+                    {
+                        frmTmp = new System.Windows.Forms.Form();
+                        frmTmp.CreateControl();
+                    }
 
                     nint pRet = IntPtr.Zero;
                     // The context-id lookup is tried first. If it returns zero, or no topic was

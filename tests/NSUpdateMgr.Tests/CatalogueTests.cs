@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using Nokia.MILEDEX.UpdateLib;
+using Nokia.NLib;
 using Xunit;
 
 // The version resource that the catalogue's file-tool finds in this assembly.
@@ -166,6 +167,8 @@ namespace NSUpdateMgr.Tests
                 string[] ids = Ids(TestEnvironment.LoadCatalogue().ListPrograms);
                 Assert.Contains("needs-installed-manager", ids);
                 Assert.DoesNotContain("needs-newer-manager", ids);
+                // An unknown property is an error, unlike an unknown product.
+                Assert.Throws<Win32Exception>(() => MsiHelpers.GetProductInfo("{0E1F2A3B-4C5D-6E7F-8091-A2B3C4D5E6F7}", "NoSuchProperty"));
             }
             finally
             {

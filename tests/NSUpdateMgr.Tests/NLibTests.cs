@@ -45,10 +45,20 @@ namespace NSUpdateMgr.Tests
             Assert.True(parser.ParseXMLError(ExceptionHelper.NewMPlatformErrorXml(112, "Disk is full")));
             Assert.Equal(112, parser.GetTopErrorCode());
             Assert.False(parser.ParseXMLError("not < xml"));
+            Assert.True(parser.ParseXMLError(ExceptionHelper.NewMPlatformErrorXml("C: & D: have <1 GB")));
+            Assert.Equal("C: & D: have <1 GB", parser.GetTopErrorString());
 
             Assert.Equal("not < xml", ExceptionHelper.MakeErrorText(new Exception("not < xml")));
             Exception empty = new Exception("");
             Assert.Equal(empty.ToString(), ExceptionHelper.MakeErrorText(empty));
+        }
+
+        [Fact]
+        public void DurationsOfADayOrMoreKeepTheirWholeHours()
+        {
+            Assert.Equal("25:00:00", StringUtils.TimeSpanToHHMMSS(TimeSpan.FromHours(25)));
+            Assert.Equal("24:00:00", StringUtils.TimeSpanToHHMMSS(TimeSpan.FromHours(24), false));
+            Assert.Equal("05:09", StringUtils.TimeSpanToHHMMSS(new TimeSpan(0, 5, 9), false));
         }
 
         [Fact]

@@ -27,6 +27,9 @@ namespace Nokia.NLib.UI
         /// </summary>
         public NMessageBox()
         {
+            // Each dialog starts from the plain OK layout and result, whatever an earlier one left.
+            result = MessageBoxResult.OK;
+            buttons = MessageBoxButton.OK;
             InitializeComponent();
         }
 
