@@ -251,9 +251,10 @@ namespace Nokia.MILEDEX.UpdateLib {
             using ( FileStream fs = new FileStream( targetFile, FileMode.Open, FileAccess.Read ) ) {
                 nActualFileSize = fs.Length;
 
-                SHA1CryptoServiceProvider sha = new SHA1CryptoServiceProvider();
-                byte[] hashBytes = sha.ComputeHash( fs );
-                strActualSha1Hash = StringUtils.ToHexString( hashBytes );
+                using ( SHA1CryptoServiceProvider sha = new SHA1CryptoServiceProvider() ) {
+                    byte[] hashBytes = sha.ComputeHash( fs );
+                    strActualSha1Hash = StringUtils.ToHexString( hashBytes );
+                }
             }
 
             return strActualSha1Hash.Equals( expectedSHA1Hash, StringComparison.OrdinalIgnoreCase ) && (expectedFileSize <= 0 || nActualFileSize == expectedFileSize);

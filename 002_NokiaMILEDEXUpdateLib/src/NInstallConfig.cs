@@ -42,9 +42,12 @@ namespace Nokia.MILEDEX.UpdateLib
 				{
 					return 0;
 				}
-                // Unknown categories get index -1 and sort first. Equal indexes return -1 instead
-                // of 0, so the order is not symmetric.
-                if (GetCatInd(strIDx) <= GetCatInd(strIDy))
+                // Unknown categories get index -1 and sort first; two unknown ones are equal.
+                if (GetCatInd(strIDx) == GetCatInd(strIDy))
+				{
+					return 0;
+				}
+                if (GetCatInd(strIDx) < GetCatInd(strIDy))
 				{
 					return -1;
 				}
@@ -53,7 +56,7 @@ namespace Nokia.MILEDEX.UpdateLib
 
 			protected int GetCatInd(string strID)
 			{
-				int iLen = arKeys.Length;
+				int iLen = arKeys == null ? 0 : arKeys.Length;
 				for (int i = 0; i < iLen; i++)
 				{
 					if (arKeys[i] == strID)
@@ -363,7 +366,8 @@ namespace Nokia.MILEDEX.UpdateLib
 			{
                 // check version required by this program is installed, otherwise program is not added
                 bool isCapable = IsUMCapableToInstall(program, versionUM);
-                if (isCapable)
+                // Only programs listed in the first pass, those with a setup-prog, get dependencies.
+                if (isCapable && program.SelectNodes("nsi:setup-prog", nsm).Count > 0)
                 {
 				    // Dependency binding runs in a second pass so that programs referenced before
 				    // their own entry already exist.

@@ -178,13 +178,13 @@ namespace Nokia.MILEDEX.UpdateLib
                     if (!depst.bVisited)
                     {
                         depst.bVisited = true;
+                        // Each flagged state is recorded at once so the outermost call can reset
+                        // its flag, even when an exception is thrown.
+                        listDepVisited.Add(depst);
                         // Only selection spreads to dependencies; deselecting leaves them
                         // selected.
                         if (IsSelected)
                             depst.IsSelected = true;
-                        // Each flagged state is recorded so the outermost call can reset its flag,
-                        // even when an exception is thrown.
-                        listDepVisited.Add(depst);
                     }
                 }
 
@@ -229,10 +229,9 @@ namespace Nokia.MILEDEX.UpdateLib
                 {
                     depst.bDependedOn = bRefSelected;
 
-                    // Marking disables the program, but clearing the mark does not enable it
-                    // again.
-                    if (depst.bDependedOn)
-                        depst.bEnabled = false;
+                    // Marking disables the program, and clearing the mark enables it again,
+                    // unless it is a mandatory update, which stays locked.
+                    depst.bEnabled = !depst.bDependedOn && !dep.ConfigSel.IsMandatoryUpdate;
 
                     depst.OnPropertyChanged("IsDependedOn");
                     depst.OnPropertyChanged("IsEnabled");

@@ -186,7 +186,7 @@ public class NProgramConfig
 					XmlNode regFileVerCheckAttr = xmlCheckElem.Attributes["version-check-file"];
 					if (regFileVerCheckAttr != null) {
 						String regFileVerPath = Win32.GetWOW64RegistryValueString(use64BitView, regFileVerCheckAttr.Value);
-						if (!String.IsNullOrEmpty(regFileVerPath) && File.Exists(regFileVerPath)) {
+						if (!String.IsNullOrEmpty(regFileVerPath) && File.Exists(Environment.ExpandEnvironmentVariables(regFileVerPath))) {
 							installedVer = MsiHelpers.GetFileVersion(Environment.ExpandEnvironmentVariables(regFileVerPath));
 						}
 					}
@@ -630,11 +630,10 @@ public class NProgramConfig
 			}
 
 			String strArch = SupportedArchitecture;
-			// The architecture check overwrites the result, so a matching architecture makes the
-			// package supported even if the version range failed.
+			// The architecture must match as well as the version range.
 			if (!String.IsNullOrEmpty(strArch)) {
 				String strCurArch = WindowsVersion.IsWindowsX64 ? "x64" : "x86";
-				bIsSupported = strArch.Equals(strCurArch, StringComparison.OrdinalIgnoreCase);
+				bIsSupported = bIsSupported && strArch.Equals(strCurArch, StringComparison.OrdinalIgnoreCase);
 			}
 
 			return bIsSupported;

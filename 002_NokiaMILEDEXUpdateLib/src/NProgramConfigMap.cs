@@ -44,11 +44,15 @@ namespace Nokia.MILEDEX.UpdateLib
                 foreach (XmlElement x in entriesX64)
                 {
                     NProgramConfig c = new NProgramConfig(_rootConfig, this, x);
-                    tempList.Add(c.LangID, c);
+                    // The first x64 entry of a language is kept, as below for the others.
+                    if (!tempList.ContainsKey(c.LangID))
+                    {
+                        tempList.Add(c.LangID, c);
+                    }
                 }
             }
             //then insert anyother architecture, except when already have this x64 langID
-            XmlNodeList entries = e.SelectNodes("nsi:setup-prog", _rootConfig.nsm);
+            XmlNodeList entries = e.SelectNodes("nsi:setup-prog[not(@arch='x64')]", _rootConfig.nsm);
             foreach (XmlElement x in entries)
             {
                 NProgramConfig c = new NProgramConfig(_rootConfig, this, x);
@@ -83,7 +87,7 @@ namespace Nokia.MILEDEX.UpdateLib
             }
             else
             {
-                langOrder = new string[] { "en-uk", "en-us" };
+                langOrder = new string[] { "en-GB", "en-US" };
             }
             SelectPreferredLanguageConfig(langOrder);
         }

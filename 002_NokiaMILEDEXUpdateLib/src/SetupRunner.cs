@@ -63,7 +63,7 @@ namespace Nokia.MILEDEX.UpdateLib
 			// For SYS installations, even installs attempted to be not executed
 			// in this execution cycle are executed now.
 			for (int i = 0; i < listLocalPaths_ForUnmanagedInstallation.Count; i++) {
-				StartPackage(listPrograms_ForUnmanagedInstallation[i], listLocalPaths_ForUnmanagedInstallation[i]);
+				StartPackage(listPrograms_ForUnmanagedInstallation[i], listLocalPaths_ForUnmanagedInstallation[i])?.Dispose();
 			}
 			listLocalPaths_ForUnmanagedInstallation.Clear();
 			listPrograms_ForUnmanagedInstallation.Clear();
@@ -144,8 +144,8 @@ namespace Nokia.MILEDEX.UpdateLib
 		private void InstallWorkItem(Object state)
 		{
 			try {
-				// Polls every 100 ms; the loop only ends after a cancel once the running setup has
-				// exited.
+				// Polls every 100 ms; the loop ends after a cancel once the running setup has exited,
+				// or once nothing runs or waits and no download can add to the queue.
 				while (true) {
 					if (canceled) {
 						// On cancel, queued items after the first are removed from the end; index
@@ -158,6 +158,7 @@ namespace Nokia.MILEDEX.UpdateLib
 					if (currentSetup != null) {
 						if (currentSetup.HasExited) {
 							SetupEndedHelper(GetSetupResult(currentSetup.ExitCode), RequiresReboot(currentSetup.ExitCode));
+							currentSetup.Dispose();
 							currentSetup = null;
 
 							if (canceled) { // break the loop
@@ -196,11 +197,16 @@ namespace Nokia.MILEDEX.UpdateLib
 							// A failed start removes the item and the loop tries the next queued
 							// program at once.
 							SetupEndedHelper(SetupResult.Failure, false);
+							cfg = listPrograms.Count > 0 ? listPrograms[0] : null;
 						}
 						else if (cfg.State != null) {
 							cfg.State.Progress = 0;
 							cfg.State.ProgressMax = cfg.Ticks;
 						}
+					}
+
+					if (currentSetup == null && listPrograms.Count == 0 && (canceled || !StillDownLoading)) {
+						break;
 					}
 
 					Thread.Sleep(100);
@@ -222,9 +228,11 @@ namespace Nokia.MILEDEX.UpdateLib
 				SetupFinishedEvent(listPrograms[index], result, requiresReboot);
 			}
 			// The finished event fires before removal, so handlers still see the item in the
-			// queue.
-			listPrograms.RemoveAt(index);
-			listLocalPaths.RemoveAt(index);
+			// queue. AddProgram adds on another thread, so removal takes the same lock.
+			lock (lockPrograms) {
+				listPrograms.RemoveAt(index);
+				listLocalPaths.RemoveAt(index);
+			}
 		}
 		protected void SetupEndedHelper(SetupResult result, Boolean requiresReboot)
 		{

@@ -82,6 +82,8 @@ namespace NSUpdateMgr.Tests
         public void CategoriesSortInCatalogueOrder()
         {
             NInstallConfig config = TestEnvironment.LoadCatalogue();
+            // Before the languages are set, every category is unknown and sorts as equal.
+            Assert.Equal(0, config.GetCatComparer().Compare(config.GetProgram("app-maps"), config.GetProgram("runtime")));
             config.SetPreferredLanguages(new[] { "en-GB" });
             ArrayList programs = new ArrayList(config.ListPrograms);
             programs.Sort(config.GetCatComparer());
@@ -90,6 +92,43 @@ namespace NSUpdateMgr.Tests
             Assert.Equal(7, categories.TakeWhile(c => c == "apps").Count());
             Assert.All(categories.Skip(7), c => Assert.Equal("system", c));
             Assert.Equal("System", config.GetCatName("system"));
+        }
+
+        /// <summary>Loads the test catalogue with one piece of its text replaced.</summary>
+        static NInstallConfig LoadChangedCatalogue(string text, string replacement)
+        {
+            string catalogue = File.ReadAllText(TestEnvironment.Catalogue);
+            Assert.Contains(text, catalogue);
+            string path = Path.Combine(TestEnvironment.Root, "changed-catalogue.xml");
+            File.WriteAllText(path, catalogue.Replace(text, replacement));
+            NInstallConfig config = new NInstallConfig();
+            config.LoadConfigFile(path, "http://127.0.0.1/catalogue.xml");
+            return config;
+        }
+
+        [Fact]
+        public void PackageMustFitBothTheWindowsVersionAndTheArchitecture()
+        {
+            string arch = Environment.Is64BitOperatingSystem ? "x64" : "x86";
+            NInstallConfig config = LoadChangedCatalogue("arch=\"ia64\"", "arch=\"" + arch + "\" min-win-ver=\"99.0\"");
+            Assert.False(config.GetProgram("itanium-driver").ConfigSel.IsSupportedByCurrentWindowsVer);
+        }
+
+        [Fact]
+        public void EachLanguageKeepsItsFirstPackageAndEnglishDefaultsToBritish()
+        {
+            NInstallConfig config = LoadChangedCatalogue("<setup-prog lang=\"en-uk\" path=\"packages/driver.exe\"/>",
+                "<setup-prog lang=\"en-uk\" arch=\"x64\" path=\"packages/driver.exe\"/><setup-prog lang=\"en-uk\" arch=\"x64\" path=\"packages/driver-2.exe\"/>");
+            Assert.Equal("packages/driver.exe", config.GetProgram("itanium-driver").ConfigSel.PackagePathRelative);
+
+            config = LoadChangedCatalogue("<setup-prog lang=\"en-uk\" path=\"packages/help-en.exe\"/>",
+                "<setup-prog lang=\"en-us\" path=\"packages/help-us.exe\"/><setup-prog lang=\"en-uk\" path=\"packages/help-en.exe\"/>");
+            Assert.Equal("en-GB", config.GetProgram("nordic-help").LangID);
+
+            // A program without packages is not listed, even when it depends on another.
+            config = LoadChangedCatalogue("<program id=\"no-setup\" category=\"apps\">",
+                "<program id=\"no-setup\" category=\"apps\"><dependencies><depend-on id=\"runtime\"/></dependencies>");
+            Assert.Null(config.GetProgram("no-setup"));
         }
 
         [Fact]
@@ -144,7 +183,8 @@ namespace NSUpdateMgr.Tests
         [Fact]
         public void InstalledVersionComesFromAFilesVersionResource()
         {
-            TestEnvironment.SetProgramValue("Tools", "File", Path.Combine(TestEnvironment.BinDir, "NSUpdateMgr.Tests.dll"));
+            Environment.SetEnvironmentVariable("NSUM_TEST_BIN", TestEnvironment.BinDir);
+            TestEnvironment.SetProgramValue("Tools", "File", "%NSUM_TEST_BIN%/NSUpdateMgr.Tests.dll");
             Assert.Equal(new Version(2, 5, 1, 7), TestEnvironment.LoadCatalogue().GetProgram("file-tool").ConfigSel.InstalledVersionNumber);
 
             // A file without a version resource is an error; a missing one leads to the next rule:
@@ -205,6 +245,7 @@ namespace NSUpdateMgr.Tests
             maps.State.IsSelected = false;
             Assert.True(runtime.State.IsSelected);
             Assert.False(runtime.State.IsDependedOn);
+            Assert.True(runtime.State.IsEnabled);
         }
 
         [Fact]

@@ -138,6 +138,29 @@ namespace NSUpdateMgr.Tests
         }
 
         [Fact]
+        public void RunnerGoesOnAfterAProgramThatFailsToStart()
+        {
+            // Nothing is installed, so the uninstalling runner starts nothing for either program.
+            SetupRunner runner = new SetupRunner(true, true) { StillDownLoading = false };
+            List<string> failed = new List<string>();
+            using (ManualResetEvent done = new ManualResetEvent(false))
+            {
+                runner.SetupStartedEvent += cfg => started.Add(cfg.Parent.ProgramID);
+                runner.SetupFinishedEvent += (cfg, result, reboot) =>
+                {
+                    failed.Add(cfg.Parent.ProgramID + " " + result);
+                    if (failed.Count == 2) done.Set();
+                };
+                runner.AddProgram(Program("viewer").ConfigSel, "viewer.msi");
+                runner.AddProgram(Program("platform-update").ConfigSel, "platform.msu");
+                runner.StartInstall();
+                Assert.True(done.WaitOne(10000));
+            }
+            Assert.Equal(new[] { "viewer", "platform-update" }, started);
+            Assert.Equal(new[] { "viewer Failure", "platform-update Failure" }, failed);
+        }
+
+        [Fact]
         public void UpdateManagerPackageRunsOnlyWhenScheduledInstallsRun()
         {
             WebInstallQueue queue = Install(null, "nokia-update-manager");

@@ -134,5 +134,51 @@ namespace NSUpdateMgr.Tests
             Assert.Equal("model", ((XmlElement)details[0]).GetAttribute("id"));
             Assert.Equal("RX-51", ((XmlElement)details[0]).GetAttribute("value"));
         }
+
+        [Fact]
+        public void MissingMachineSettingsGiveTheBuiltInDefaults()
+        {
+            // A fresh AppDomain, whose registry cache does not hold the key, removes it and puts it back.
+            AppDomain domain = AppDomain.CreateDomain("config", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.DoCallBack(ReadConfigWithoutMachineKey);
+                Assert.Equal(UpdateManagerConfig.HARDCODED_UPDATE_URL_FALLBACK, domain.GetData("url"));
+                Assert.Equal(UpdateManagerConfig.HARDCODED_CONFIGURATION_URL_FALLBACK, domain.GetData("cdb"));
+                Assert.Equal(UpdateManagerConfig.HARDCODED_LOCAL_ICON_FILE_MAX_AGE, domain.GetData("age"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        static void ReadConfigWithoutMachineKey()
+        {
+            RegistryKey machine = Registry.LocalMachine.OpenSubKey(TestEnvironment.UpdateManagerKey);
+            string[] names = machine.GetValueNames();
+            object[] values = Array.ConvertAll(names, name => machine.GetValue(name));
+            RegistryValueKind[] kinds = Array.ConvertAll(names, name => machine.GetValueKind(name));
+            machine.Close();
+            Registry.LocalMachine.DeleteSubKeyTree(TestEnvironment.UpdateManagerKey);
+            try
+            {
+                UpdateManagerConfig config = new UpdateManagerConfig();
+                config.Initialize();
+                AppDomain.CurrentDomain.SetData("url", config.ConfigURL);
+                AppDomain.CurrentDomain.SetData("cdb", config.CDBConfigURL);
+                AppDomain.CurrentDomain.SetData("age", config.IconMaxAge);
+            }
+            finally
+            {
+                using (RegistryKey key = Registry.LocalMachine.CreateSubKey(TestEnvironment.UpdateManagerKey))
+                {
+                    for (int i = 0; i < names.Length; i++)
+                    {
+                        key.SetValue(names[i], values[i], kinds[i]);
+                    }
+                }
+            }
+        }
     }
 }

@@ -199,8 +199,7 @@ namespace Nokia.MILEDEX.UpdateLib.Config
             {
                 // System registry configuration -----------------------------------------
                 key = Registry.LocalMachine.OpenSubKey(RegistryDefs.HKLM_UPDATELIBCONFIG_REGPATH);
-                // A missing HKLM key leaves the URLs null and the icon age 0; the hardcoded
-                // fallbacks apply only when the key exists but a value is missing.
+                // The hardcoded fallbacks apply when the HKLM key or one of its values is missing.
                 if (key != null)
                 {
                     m_strConfigURL = GetConfigURL(key);
@@ -209,6 +208,12 @@ namespace Nokia.MILEDEX.UpdateLib.Config
                     // Each key is closed here before the variable is reused, so the finally block
                     // only has to close the last one.
                     key.Close();
+                }
+                else
+                {
+                    m_strConfigURL = HARDCODED_UPDATE_URL_FALLBACK;
+                    m_iconMaxAge = HARDCODED_LOCAL_ICON_FILE_MAX_AGE;
+                    m_strCDBConfigURL = HARDCODED_CONFIGURATION_URL_FALLBACK;
                 }
 
                 // Update Manager installation status ------------------------------------
