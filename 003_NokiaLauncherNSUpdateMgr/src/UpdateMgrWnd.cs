@@ -153,10 +153,10 @@ namespace Nokia.Launcher.NSUpdateMgr
             }
 
             // A format without a "{0}" placeholder has the values appended after a space rather
-            // than substituted.
+            // than substituted, separated by spaces.
             if (!format.Contains("{0}"))
             {
-                temp = string.Format("{0} {1}", format, values);
+                temp = string.Format("{0} {1}", format, string.Join(" ", values));
             }
             else
             {
@@ -269,9 +269,10 @@ namespace Nokia.Launcher.NSUpdateMgr
             int firstRouteIntefaceIndex = 0;
             // Only the first row the route table returns is used. If the table is empty, the index
             // stays 0.
-            ManagementObjectCollection managementObjects = ExecuteWMIQuery("SELECT * FROM Win32_IP4RouteTable");
-
+            // The collection and each enumerated object are disposed, as is the searcher.
+            using (ManagementObjectCollection managementObjects = ExecuteWMIQuery("SELECT * FROM Win32_IP4RouteTable"))
             foreach( ManagementObject mo in managementObjects )
+            using (mo)
             {
                 PropertyDataCollection collection = mo.Properties;
                 PropertyData firstProperty = collection["InterfaceIndex"];
@@ -293,8 +294,9 @@ namespace Nokia.Launcher.NSUpdateMgr
         private static InterfaceType GetInterfaceType(int id)
         {
             InterfaceType interfaceType = InterfaceType.Uninitialized;
-            ManagementObjectCollection managementObjects = ExecuteWMIQuery("SELECT * FROM Win32_NetworkAdapter");
+            using (ManagementObjectCollection managementObjects = ExecuteWMIQuery("SELECT * FROM Win32_NetworkAdapter"))
             foreach (ManagementObject mo in managementObjects)
+            using (mo)
             {
                 PropertyDataCollection collection = mo.Properties;
                 string idPropertyValueString = GetPropertyValueAsString(collection, "InterfaceIndex");
@@ -334,8 +336,10 @@ namespace Nokia.Launcher.NSUpdateMgr
         /// <returns></returns>
         private static ManagementObjectCollection ExecuteWMIQuery(string query)
         {
-            ManagementObjectSearcher searcher = new ManagementObjectSearcher(query);
-            return searcher.Get();
+            using (ManagementObjectSearcher searcher = new ManagementObjectSearcher(query))
+            {
+                return searcher.Get();
+            }
         }
 
         /// <summary>

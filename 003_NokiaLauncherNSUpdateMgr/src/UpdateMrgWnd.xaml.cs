@@ -94,7 +94,11 @@ namespace Nokia.Launcher.NSUpdateMgr
         private void UpdateMrgWnd_Closed(object o, EventArgs args)
         {
             // Clearing the static instance lets the next OpenUpdateMgrWnd build a new window
-            // instead of activating a closed one.
+            // instead of activating a closed one. The closed window also leaves the singleton's
+            // events and stops its refresh timer, so nothing keeps it alive or runs on it.
+            UpdateMgr.Instance.PropertyChanged -= inst_PropertyChanged;
+            UpdateMgr.Instance.InstallQueue.AllFinished -= OnInstallationComplete;
+            tmrInvalidate.Stop();
             instance = null;
         }
         
