@@ -185,9 +185,9 @@ namespace UpdateManagerPostLocalization
                 sUiCulture = "ar-SA";
             else if (IsEqual(value, "ar-AE"))
                 sUiCulture = "ar-SA";
-            else if (IsEqual(value, "el-EL"))
+            else if (IsEqual(value, "el-GR"))
                 sUiCulture = "el";
-            else if (IsEqual(value, "he-HE"))
+            else if (IsEqual(value, "he-IL"))
                 sUiCulture = "he-IL";
             else if (IsEqual(value, "hu-HU"))
                 sUiCulture = "hu";

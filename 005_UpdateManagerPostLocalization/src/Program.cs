@@ -13,11 +13,11 @@ namespace UpdateManagerPostLocalization
     static class Program
     {
         /// <summary>
-        /// Created when the class is first used. OpenOrCreate does not truncate, so a shorter new
-        /// log overwrites the start of an older one and older text can remain after it.
+        /// Created when the class is first used. Create empties an older log, so each run's log
+        /// holds that run alone.
         /// </summary>
         static FileStream objStream = new FileStream(Path.GetTempPath() + "\\NSUMPLLog.txt", 
-                                                     FileMode.OpenOrCreate);
+                                                     FileMode.Create);
                                                      
         static TextWriterTraceListener objTraceListener;
         /// <summary>

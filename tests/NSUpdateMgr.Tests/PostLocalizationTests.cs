@@ -75,6 +75,19 @@ namespace NSUpdateMgr.Tests
             Assert.Equal("untouched", TestEnvironment.ReadRegistry(Key, "CurrentUICulture"));
             Assert.True(File.Exists(Path.Combine(dir, Programs, "Nokia", "Software Updater.lnk")));
             Assert.Contains("Could not find SetUiCulture= from the list", log);
+
+            // The next run's shorter log replaces this one whole.
+            Assert.DoesNotContain("Program.Main", Run(dir, "SetUiCulture=nn-NO"));
+        }
+
+        [Fact]
+        public void StandardGreekAndHebrewCodesKeepTheirLanguage()
+        {
+            string dir = Scratch();
+            Run(dir, "SetUiCulture=el-GR");
+            Assert.Equal("el", TestEnvironment.ReadRegistry(Key, "CurrentUICulture"));
+            Run(dir, "SetUiCulture=he-IL");
+            Assert.Equal("he-IL", TestEnvironment.ReadRegistry(Key, "CurrentUICulture"));
         }
     }
 }
