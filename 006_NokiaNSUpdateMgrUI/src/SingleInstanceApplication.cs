@@ -185,12 +185,15 @@ namespace Nokia.NSUpdateMgrUI
             {
                 RegistryKey instRegKeyLM = null;             
                 instRegKeyLM = Registry.LocalMachine.OpenSubKey(RegistryDefs.HKLM_UPDATELIBCONFIG_REGPATH);
+                // Each key is closed once it is no longer needed.
+                instRegKeyLM?.Close();
                 instRegKeyLM = Registry.LocalMachine.OpenSubKey(RegistryDefs.HKLM_UPDATE_MANAGER_INST_STATUS_REGPATH);
                 // If the key is missing, the current directory is left unchanged and false is
                 // returned.
                 if (instRegKeyLM != null)
                 {
                     string installDir = UpdateManagerConfig.GetUpdateManagerInstallDir(instRegKeyLM);
+                    instRegKeyLM.Close();
 
                     // The file check ensures the later LoadFrom of NSUpdateMgrUI.exe can find it
                     // in this folder.
