@@ -430,33 +430,33 @@ namespace Nokia.NLib.UI
                 if (this.Cursor == System.Windows.Input.Cursors.SizeWE)
                 {
                     // A change that would make the size negative is ignored, and lastPoint is left
-                    // unchanged.
-                    if (this.Width + dX < 0)
+                    // unchanged. The actual size is used, so an automatic (NaN) size resizes too.
+                    if (this.ActualWidth + dX < 0)
                     {
                         return;
                     }
 
-                    this.Width += dX;
+                    this.Width = this.ActualWidth + dX;
 
                 }
                 else if (this.Cursor == System.Windows.Input.Cursors.SizeNS)
                 {
-                    if (this.Height + dY < 0)
+                    if (this.ActualHeight + dY < 0)
                     {
                         return;
                     }
 
-                    this.Height += dY;
+                    this.Height = this.ActualHeight + dY;
                 }
                 else if (this.Cursor == System.Windows.Input.Cursors.SizeNWSE)
                 {
-                    if (this.Width + dX < 0 || this.Height + dY < 0)
+                    if (this.ActualWidth + dX < 0 || this.ActualHeight + dY < 0)
                     {
                         return;
                     }
 
-                    this.Width += dX;
-                    this.Height += dY;
+                    this.Width = this.ActualWidth + dX;
+                    this.Height = this.ActualHeight + dY;
                 }
 
                 // lastPoint is updated after every applied resize, so the next move is measured

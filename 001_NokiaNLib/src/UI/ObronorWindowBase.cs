@@ -191,8 +191,8 @@ namespace Nokia.NLib.UI
 
             fMoveOrigLeft = Left;
             fMoveOrigTop = Top;
-            fMoveOrigWid = DMax(Width, MinWidth);
-            fMoveOrigHei = DMax(Height, MinHeight);
+            fMoveOrigWid = DMax(ActualWidth, MinWidth);
+            fMoveOrigHei = DMax(ActualHeight, MinHeight);
             ptOriginal = GetCursorScreenPos();
         }
 
