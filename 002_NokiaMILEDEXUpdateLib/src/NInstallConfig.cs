@@ -43,15 +43,7 @@ namespace Nokia.MILEDEX.UpdateLib
 					return 0;
 				}
                 // Unknown categories get index -1 and sort first; two unknown ones are equal.
-                if (GetCatInd(strIDx) == GetCatInd(strIDy))
-				{
-					return 0;
-				}
-                if (GetCatInd(strIDx) < GetCatInd(strIDy))
-				{
-					return -1;
-				}
-				return 1;
+                return GetCatInd(strIDx).CompareTo(GetCatInd(strIDy));
 			}
 
 			protected int GetCatInd(string strID)

@@ -101,9 +101,7 @@ namespace NSUpdateMgr.Tests
             Assert.Contains(text, catalogue);
             string path = Path.Combine(TestEnvironment.Root, "changed-catalogue.xml");
             File.WriteAllText(path, catalogue.Replace(text, replacement));
-            NInstallConfig config = new NInstallConfig();
-            config.LoadConfigFile(path, "http://127.0.0.1/catalogue.xml");
-            return config;
+            return TestEnvironment.LoadCatalogue(path);
         }
 
         [Fact]

@@ -156,10 +156,10 @@ namespace NSUpdateMgr.Tests
         {
         }
 
-        public static NInstallConfig LoadCatalogue()
+        public static NInstallConfig LoadCatalogue(string path = null)
         {
             NInstallConfig config = new NInstallConfig();
-            config.LoadConfigFile(Catalogue, "http://127.0.0.1/catalogue.xml");
+            config.LoadConfigFile(path ?? Catalogue, "http://127.0.0.1/catalogue.xml");
             return config;
         }
 
