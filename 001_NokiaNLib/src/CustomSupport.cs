@@ -67,14 +67,14 @@ namespace Nokia.NLib
             return ImplMakeErrorText (parser, ex.Message, GetContextId (ex), true);
         }
 
-        public static string MakeErrorText (string strAlledgedXML, Nullable<int> nContext)
+        public static string MakeErrorText (string strAllegedXML, Nullable<int> nContext)
         {
             ExceptionXMLParser parser = new ExceptionXMLParser ();
 
-            if (!parser.ParseXMLError (strAlledgedXML))
-                return strAlledgedXML;
+            if (!parser.ParseXMLError (strAllegedXML))
+                return strAllegedXML;
 
-            return ImplMakeErrorText (parser, strAlledgedXML, nContext, true);
+            return ImplMakeErrorText (parser, strAllegedXML, nContext, true);
         }
 
         /// <summary>
@@ -143,14 +143,14 @@ namespace Nokia.NLib
             // Sample: <error><errorentry><description>Operation failed because of device warning: out of date.</description><type>-9990</type></error>
         }
 
-        public static string MakeErrorTextNoID (string strAlledgedXML)
+        public static string MakeErrorTextNoID (string strAllegedXML)
         {
             ExceptionXMLParser parser = new ExceptionXMLParser();
 
-            if (!parser.ParseXMLError(strAlledgedXML))
-                return strAlledgedXML;
+            if (!parser.ParseXMLError(strAllegedXML))
+                return strAllegedXML;
 
-            return ImplMakeErrorText(parser, strAlledgedXML, null, false);
+            return ImplMakeErrorText(parser, strAllegedXML, null, false);
         }
 
         public static Nullable<int> GetContextId (System.Exception ex)
@@ -170,11 +170,9 @@ namespace Nokia.NLib
 
             foreach (StackFrame frame in frames)
             {
-                Nullable<int> id = new Nullable<int> ();
-
-                id = GetContextId (frame.GetMethod ());
+                Nullable<int> id = GetContextId (frame.GetMethod ());
                 if (id.HasValue)
-                    return new Nullable<int> (id.Value);
+                    return id;
             }
 
             return null;

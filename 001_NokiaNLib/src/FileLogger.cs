@@ -110,8 +110,7 @@ namespace Nokia.NLib
 		protected string MakeLogFileName(int nFile)
 		{
 			string s = BaseFileName + nFile.ToString(CultureInfo.InvariantCulture) + Extension;
-			string result = Path.Combine(this.BaseDirPath, s);
-			return result;
+			return Path.Combine(this.BaseDirPath, s);
 		}
 	}
 }

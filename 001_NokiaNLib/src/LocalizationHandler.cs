@@ -46,9 +46,9 @@ namespace Nokia.NLib
                     {
                         if (nokiaSettingsKey != null)
                         {
-                            String tempVal = (String)nokiaSettingsKey.GetValue("CurrentUICulture");
-                            if (!String.IsNullOrEmpty(tempVal))
-                                return tempVal;
+                            String cultureName = (String)nokiaSettingsKey.GetValue("CurrentUICulture");
+                            if (!String.IsNullOrEmpty(cultureName))
+                                return cultureName;
                         }
                     }
                 }
@@ -68,10 +68,10 @@ namespace Nokia.NLib
             {
                 if (nokiaSettingsKey != null)
                 {
-                    String tempVal = (String)nokiaSettingsKey.GetValue("CurrentUICulture");
-                    if (!String.IsNullOrEmpty(tempVal))
+                    String cultureName = (String)nokiaSettingsKey.GetValue("CurrentUICulture");
+                    if (!String.IsNullOrEmpty(cultureName))
                     {
-                        CultureInfo cultureInfo = new CultureInfo(tempVal);
+                        CultureInfo cultureInfo = new CultureInfo(cultureName);
                         currentThread.CurrentUICulture = cultureInfo;
                         // Formatting culture changes only for right-to-left languages; others keep
                         // the system formats.

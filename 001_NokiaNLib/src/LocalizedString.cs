@@ -75,7 +75,6 @@ namespace Nokia.NLib
 			}
 			catch (MissingManifestResourceException)
 			{
-                string.Format(CultureInfo.CurrentCulture, "String not found [{0}]", id);
                 // When the resources cannot be found at all, the id itself is returned so that
                 // something visible is shown.
                 return id;

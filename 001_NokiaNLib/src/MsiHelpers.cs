@@ -83,15 +83,15 @@ namespace Nokia.NLib
             long status = MsiGetFileVersion(strFilename, sbVersionBuf, ref cchVersionBuf, null, ref cchLangBuf);
             switch(status)
             {
-                case 0: // success
+                case WinError.ERROR_SUCCESS:
                     // Version text that does not parse, or a file with no version, becomes null.
                     return TryParseVersion(sbVersionBuf.ToString());
 
                 // error conditions
-                case 2:
-                case 5:
-                case 13:
-                case 0x000003EE:
+                case WinError.ERROR_FILE_NOT_FOUND:
+                case WinError.ERROR_ACCESS_DENIED:
+                case WinError.ERROR_INVALID_DATA:
+                case WinError.ERROR_FILE_INVALID:
                     throw new Win32Exception((int)status);
 
                 // all other cases
@@ -112,14 +112,14 @@ namespace Nokia.NLib
             long status = MsiGetFileVersion(strFilename, null, ref cchVersionBuf, sbLangBuf, ref cchLangBuf);
             switch(status)
             {
-                case 0: // success
+                case WinError.ERROR_SUCCESS:
                     return sbLangBuf.ToString();
 
                 // error conditions
-                case 2:
-                case 5:
-                case 13:
-                case 0x000003EE:
+                case WinError.ERROR_FILE_NOT_FOUND:
+                case WinError.ERROR_ACCESS_DENIED:
+                case WinError.ERROR_INVALID_DATA:
+                case WinError.ERROR_FILE_INVALID:
                     throw new Win32Exception((int)status);
 
                 // all other cases
@@ -162,7 +162,7 @@ namespace Nokia.NLib
 
           // Unknown product and bad configuration return "" rather than throwing. Any other
           // failure, including one from the second call, throws.
-          if(ss != 0 && ss != ERROR_BAD_CONFIGURATION && ss != ERROR_UNKNINSTALLED_PRODUCT)
+          if(ss != 0 && ss != ERROR_BAD_CONFIGURATION && ss != ERROR_UNKNOWN_PRODUCT)
             throw new Win32Exception((int)ss);
 
             return strResult;
@@ -175,7 +175,7 @@ namespace Nokia.NLib
         /// </summary>
         private const int DEFAULT_BUFFER_SIZE = 512;
         private const uint ERROR_MORE_DATA = 234;
-        private const uint ERROR_UNKNINSTALLED_PRODUCT = 1605;
+        private const uint ERROR_UNKNOWN_PRODUCT = 1605;
         private const uint ERROR_BAD_CONFIGURATION = 1610;
 
         #endregion // Constants

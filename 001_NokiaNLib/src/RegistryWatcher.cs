@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Threading;
 using Microsoft.Win32.SafeHandles;
-using nint = System.IntPtr;
 
 namespace Nokia.NLib
 {
@@ -144,7 +143,7 @@ namespace Nokia.NLib
         {
             ManualResetEvent evt = new ManualResetEvent(false);
             WaitHandle[] events = { evt, _terminateEvent };
-            nint regKey = IntPtr.Zero;
+            IntPtr regKey = IntPtr.Zero;
 
             try
             {
@@ -161,7 +160,7 @@ namespace Nokia.NLib
                         Win32Registry.NotifyChangeKeyValueAsync(regKey, true, Win32Registry.NotifyFilter.REG_NOTIFY_CHANGE_NAME | Win32Registry.NotifyFilter.REG_NOTIFY_CHANGE_LAST_SET, eventHandle.DangerousGetHandle(), true);
                         // WaitAny returns the lowest signalled index, so a pending change is still
                         // reported before the stop request is honoured.
-                        int index = WaitHandle.WaitAny(events, -1, true);
+                        int index = WaitHandle.WaitAny(events, Timeout.Infinite, true);
 
                         switch (index)
                         {

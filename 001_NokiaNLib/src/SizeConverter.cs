@@ -32,34 +32,34 @@ namespace Nokia.NLib
                 return retVal.Replace("{0:#.#}", "0");
             }
 
-            if (v < (double)kilobyte)
+            if (v < kilobyte)
             {
                 retVal = String.Format(
                                         CultureInfo.CurrentCulture,
                                         LocalizedString.GetString("ids-byte-string"), 
-                                        ProcessVal((v), parameter));
+                                        ProcessVal(v, parameter));
             }
-            else if (v < (double)megabyte)
+            else if (v < megabyte)
             {
                 // Binary units: 1536 bytes gives 1536 / 1024 = 1.5, formatted through the kilobyte
                 // resource.
                 retVal = String.Format(
                                         CultureInfo.CurrentCulture,
                                         LocalizedString.GetString("ids-kilobyte-string"),
-                                        ProcessVal((v / (double)kilobyte), parameter));
+                                        ProcessVal(v / kilobyte, parameter));
             }
-            else if (v < (double)gigabyte)
+            else if (v < gigabyte)
             {
                 retVal = String.Format(
                                         CultureInfo.CurrentCulture,
                                         LocalizedString.GetString("ids-megabyte-string"),
-                                        ProcessVal((v / (double)megabyte), parameter));
+                                        ProcessVal(v / megabyte, parameter));
             }
             else
                 retVal = String.Format(
                                         CultureInfo.CurrentCulture,
                                         LocalizedString.GetString("ids-gigabyte-string"),
-                                        ProcessVal((v / (double)gigabyte), parameter));
+                                        ProcessVal(v / gigabyte, parameter));
 
             return retVal;
         }

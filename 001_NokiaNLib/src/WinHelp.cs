@@ -4,9 +4,6 @@ using System.Windows.Interop;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
-using nuint = System.UInt32;
-using nint = System.IntPtr;
-
 namespace Nokia.NLib
 {
     /// <summary>
@@ -48,7 +45,7 @@ namespace Nokia.NLib
             /// If not successful, returns NULL or an error code
             /// </summary>
             [DllImport("hhctrl.ocx", EntryPoint = "HtmlHelp", SetLastError = true)]
-            internal static extern nint HtmlHelp(nint hWndCaller, string helpFile, nuint command, int data);
+            internal static extern IntPtr HtmlHelp(IntPtr hWndCaller, string helpFile, uint command, int data);
         }
 
         /// <summary>
@@ -62,7 +59,7 @@ namespace Nokia.NLib
         /// <summary>
         /// Owner of the help window, created once: destroying it would close the help it owns.
         /// </summary>
-        static System.Windows.Forms.Form frmTmp;
+        static System.Windows.Forms.Form helpOwnerForm;
 
         public static void ShowHelpTopic(string helpFileFullPath, int topicId)
         {
@@ -72,20 +69,20 @@ namespace Nokia.NLib
                 {
                     // A hidden Windows Forms window supplies the owner handle that HtmlHelp
                     // needs. CreateControl forces that handle to be created.
-                    if (frmTmp == null)
+                    if (helpOwnerForm == null)
                     {
-                        frmTmp = new System.Windows.Forms.Form();
-                        frmTmp.CreateControl();
+                        helpOwnerForm = new System.Windows.Forms.Form();
+                        helpOwnerForm.CreateControl();
                     }
 
-                    nint pRet = IntPtr.Zero;
+                    IntPtr pRet = IntPtr.Zero;
                     // The context-id lookup is tried first. If it returns zero, or no topic was
                     // given, the file is opened with HH_DISPLAY_TOPIC.
                     if (topicId != 0)
-                        pRet = Win32PInvoke.HtmlHelp(frmTmp.Handle, helpFileFullPath, (uint)HTMLHelpCommand.HH_HELP_CONTEXT, topicId);
+                        pRet = Win32PInvoke.HtmlHelp(helpOwnerForm.Handle, helpFileFullPath, (uint)HTMLHelpCommand.HH_HELP_CONTEXT, topicId);
 
                     if (pRet == IntPtr.Zero || topicId == 0)
-                        pRet = Win32PInvoke.HtmlHelp(frmTmp.Handle, helpFileFullPath, (uint)HTMLHelpCommand.HH_DISPLAY_TOPIC, 0);
+                        pRet = Win32PInvoke.HtmlHelp(helpOwnerForm.Handle, helpFileFullPath, (uint)HTMLHelpCommand.HH_DISPLAY_TOPIC, 0);
 
                 }
                 else

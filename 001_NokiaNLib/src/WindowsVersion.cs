@@ -24,12 +24,12 @@ namespace Nokia.NLib
                 // ReaderWriterLock cannot be upgraded by simply acquiring the writer lock. Two
                 // threads may compute the value at once, which is harmless because they get the
                 // same result.
-                _rwl.AcquireReaderLock(-1);
+                _rwl.AcquireReaderLock(Timeout.Infinite);
                 Win32.ProcessorArchitecture archLocal = _architecture;
                 _rwl.ReleaseReaderLock();
                 if (Win32.ProcessorArchitecture.Unknown == archLocal)
                 {
-                    _rwl.AcquireWriterLock(-1);
+                    _rwl.AcquireWriterLock(Timeout.Infinite);
                     // The value is cached only through this assignment. If the result stays
                     // Unknown, it is queried again on the next call.
                     _architecture = archLocal = Win32.WindowsArchitecture;
@@ -63,7 +63,7 @@ namespace Nokia.NLib
         {
             get
             {
-                _rwl.AcquireReaderLock(-1);
+                _rwl.AcquireReaderLock(Timeout.Infinite);
                 Version verLocal = _frameworkVersion;
                 _rwl.ReleaseReaderLock();
                 if (object.ReferenceEquals(verLocal, null))
@@ -79,7 +79,7 @@ namespace Nokia.NLib
                     verLocal = ReadDotNetVersion("HKEY_LOCAL_MACHINE\\SOFTWARE\\Microsoft\\NET Framework Setup\\NDP\\v3.5", verLocal);
                     verLocal = ReadDotNetVersion("HKEY_LOCAL_MACHINE\\SOFTWARE\\Microsoft\\NET Framework Setup\\NDP\\v4.0", verLocal);
 
-                    _rwl.AcquireWriterLock(-1);
+                    _rwl.AcquireWriterLock(Timeout.Infinite);
                     _frameworkVersion = verLocal;
                     _rwl.ReleaseWriterLock();
                 }

@@ -24,7 +24,7 @@ namespace Nokia.NLib.UI
         /// Width of the resize strip along the right and bottom edges. For an 800-wide window, X
         /// above 796 counts as the right edge. Left and top edges are never tested.
         /// </summary>
-        const int _borderTHold = 4;
+        const int _borderThreshold = 4;
         /// <summary>
         /// A window with this Name gets resize handling even when its ResizeMode does not allow
         /// resizing.
@@ -120,7 +120,9 @@ namespace Nokia.NLib.UI
             {
                 wnd.WindowState = WindowState.Normal;
                 return;
-            }            // Handle caption dragging
+            }
+
+            // Handle caption dragging
             // Dragging starts only from an element named "caption"; a failed drag is ignored.
             if (fe.Name == "caption")
             {
@@ -141,13 +143,13 @@ namespace Nokia.NLib.UI
                 _lastPoint = e.GetPosition(wnd);
                 //no capture if delete GUI combo box
 
-                Object tmp = Mouse.Captured;
+                Object captured = Mouse.Captured;
 
                 // While a Grid named ProgressComboBoxRoot holds the capture, the window does not
                 // take it, so no resize starts.
-                if (tmp is System.Windows.Controls.Grid)
+                if (captured is System.Windows.Controls.Grid)
                 {
-                    if ((tmp as System.Windows.Controls.Grid).Name == "ProgressComboBoxRoot")
+                    if ((captured as System.Windows.Controls.Grid).Name == "ProgressComboBoxRoot")
                     {
                         return;
                     }
@@ -167,13 +169,13 @@ namespace Nokia.NLib.UI
                 this.wnd.Name == MILEDEX3_MAIN_WINDOW_NAME)
             {
                 // The corner is tested first because a corner point also passes both edge tests.
-                if (pt.Y > wnd.ActualHeight - _borderTHold && pt.X > wnd.ActualWidth - _borderTHold)
+                if (pt.Y > wnd.ActualHeight - _borderThreshold && pt.X > wnd.ActualWidth - _borderThreshold)
                     wnd.Cursor = Cursors.SizeNWSE;
                 else
-                if (pt.X > wnd.ActualWidth - _borderTHold)
+                if (pt.X > wnd.ActualWidth - _borderThreshold)
                     wnd.Cursor = Cursors.SizeWE;
                 else
-                if (pt.Y > wnd.ActualHeight - _borderTHold && pt.Y <= wnd.ActualHeight)
+                if (pt.Y > wnd.ActualHeight - _borderThreshold && pt.Y <= wnd.ActualHeight)
                     wnd.Cursor = Cursors.SizeNS;
             }
             else
@@ -244,16 +246,16 @@ namespace Nokia.NLib.UI
             {
                 // Without capture, the cursor only tracks where the pointer is. The inner area
                 // resets it, and the corner is tested before the edges.
-                if (pt.X < wnd.ActualWidth - _borderTHold && pt.Y < wnd.ActualHeight - _borderTHold)
+                if (pt.X < wnd.ActualWidth - _borderThreshold && pt.Y < wnd.ActualHeight - _borderThreshold)
                     wnd.Cursor = _defCursor;
                 else
-                if (pt.Y > wnd.ActualHeight - _borderTHold && pt.X > wnd.ActualWidth - _borderTHold)
+                if (pt.Y > wnd.ActualHeight - _borderThreshold && pt.X > wnd.ActualWidth - _borderThreshold)
                     wnd.Cursor = Cursors.SizeNWSE;
                 else
-                if (pt.X > wnd.ActualWidth - _borderTHold)
+                if (pt.X > wnd.ActualWidth - _borderThreshold)
                     wnd.Cursor = Cursors.SizeWE;
                 else
-                if (pt.Y > wnd.ActualHeight - _borderTHold && pt.Y <= wnd.ActualHeight)
+                if (pt.Y > wnd.ActualHeight - _borderThreshold && pt.Y <= wnd.ActualHeight)
                     wnd.Cursor = Cursors.SizeNS;
             }
             else

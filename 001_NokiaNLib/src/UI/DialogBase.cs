@@ -7,7 +7,7 @@ using Nokia.NNGuiDefLib;
 
 namespace Nokia.NLib.UI
 {
-/// ********************************************************************
+    /// ********************************************************************
     /// <summary>
     /// Base class for modal dialogs.
     /// </summary>
@@ -242,7 +242,7 @@ namespace Nokia.NLib.UI
             // Loads the language for the current thread before any localized resources are used.
             LocalizationHandler.LoadLanguage(System.Threading.Thread.CurrentThread);
             this.CommandBindings.Add(new CommandBinding(OkCommand, HandleOkCommand));
-            this.CommandBindings.Add((new CommandBinding(Commands.DialogWindowCloseCommand, HandleCloseCommand)));
+            this.CommandBindings.Add(new CommandBinding(Commands.DialogWindowCloseCommand, HandleCloseCommand));
             this.MouseDown += this.OnMouseDown;
             this.ShowInTaskbar = false;
             this.SizeToContent = SizeToContent.Height;
@@ -297,10 +297,10 @@ namespace Nokia.NLib.UI
         }
         #endregion animation
 
-                /// <summary>
-                /// Escape closes through the same animated path as the other close commands.
-                /// </summary>
-                protected override void OnKeyDown(KeyEventArgs e)
+        /// <summary>
+        /// Escape closes through the same animated path as the other close commands.
+        /// </summary>
+        protected override void OnKeyDown(KeyEventArgs e)
         {
             if (e.Key == Key.Escape)
             {
@@ -361,7 +361,7 @@ namespace Nokia.NLib.UI
 
         /// <summary>
         /// Sets the resize cursor as soon as the pointer enters over the right or bottom border
-        /// band, which is borderTHold (5) units wide. The corner is checked first so it wins over
+        /// band, which is borderThreshold (5) units wide. The corner is checked first so it wins over
         /// the edge tests.
         /// </summary>
         protected override void OnMouseEnter(MouseEventArgs e)
@@ -377,19 +377,19 @@ namespace Nokia.NLib.UI
 
             // Example: in a 300 by 200 window, a point at (297, 198) is in both bands and gets the
             // diagonal cursor.
-            if (p.Y > this.ActualHeight - borderTHold && p.X > this.ActualWidth - borderTHold)
+            if (p.Y > this.ActualHeight - borderThreshold && p.X > this.ActualWidth - borderThreshold)
             {
                 this.Cursor = System.Windows.Input.Cursors.SizeNWSE;
                 return;
             }
 
-            if (p.X > this.ActualWidth - borderTHold)
+            if (p.X > this.ActualWidth - borderThreshold)
             {
                 this.Cursor = System.Windows.Input.Cursors.SizeWE;
                 return;
             }
 
-            if (p.Y > this.ActualHeight - borderTHold)
+            if (p.Y > this.ActualHeight - borderThreshold)
             {
                 this.Cursor = System.Windows.Input.Cursors.SizeNS;
                 return;
@@ -467,25 +467,25 @@ namespace Nokia.NLib.UI
 
             // Inside both border bands means the pointer is in the interior, so the default cursor
             // is restored.
-            if (p.X < this.ActualWidth - borderTHold && p.Y < this.ActualHeight - borderTHold)
+            if (p.X < this.ActualWidth - borderThreshold && p.Y < this.ActualHeight - borderThreshold)
             {
                 this.Cursor = this.defCursor;
                 return;
             }
 
-            if (p.Y > this.ActualHeight - borderTHold && p.X > this.ActualWidth - borderTHold)
+            if (p.Y > this.ActualHeight - borderThreshold && p.X > this.ActualWidth - borderThreshold)
             {
                 this.Cursor = System.Windows.Input.Cursors.SizeNWSE;
                 return;
             }
 
-            if (p.X > this.ActualWidth - borderTHold)
+            if (p.X > this.ActualWidth - borderThreshold)
             {
                 this.Cursor = System.Windows.Input.Cursors.SizeWE;
                 return;
             }
 
-            if (p.Y > this.ActualHeight - borderTHold)
+            if (p.Y > this.ActualHeight - borderThreshold)
             {
                 this.Cursor = System.Windows.Input.Cursors.SizeNS;
                 return;
@@ -546,7 +546,7 @@ namespace Nokia.NLib.UI
         /// The width of the resize hot zone along the right and bottom edges, in WPF
         /// device-independent units.
         /// </summary>
-        private const int borderTHold = 5;
+        private const int borderThreshold = 5;
         private Cursor defCursor = null;
         private Point lastPoint;
         #endregion Data

@@ -60,8 +60,8 @@ namespace Nokia.NLib.UI
         /// Width in device-independent pixels of the edge band that counts as a resize border. It
         /// is measured from the window's actual size.
         /// </summary>
-        private const int _borderTHold = 4;   // size of border area to manage mouse going into non - client area
-        private const int _borderTHoldTop = 4;   // size of border area to manage mouse going into non - client area
+        private const int _borderThreshold = 4;   // size of border area to manage mouse going into non - client area
+        private const int _borderThresholdTop = 4;   // size of border area to manage mouse going into non - client area
 
         private bool bMovingLeft,
                  bMovingRight,
@@ -166,10 +166,10 @@ namespace Nokia.NLib.UI
             }
             else
             {
-                bLeft = (pt.X) < _borderTHold;
-                bRight = (pt.X) > (ActualWidth - _borderTHold);
-                bTop = (pt.Y) < _borderTHoldTop;
-                bBottom = (pt.Y) > (ActualHeight - _borderTHold);
+                bLeft = (pt.X) < _borderThreshold;
+                bRight = (pt.X) > (ActualWidth - _borderThreshold);
+                bTop = (pt.Y) < _borderThresholdTop;
+                bBottom = (pt.Y) > (ActualHeight - _borderThreshold);
 
                 return true;
             }
@@ -363,7 +363,7 @@ namespace Nokia.NLib.UI
                     {
                         if (CustomWindowState == WindowState.Maximized)
                         {
-                            MinimizeWindow();
+                            RestoreWindow();
                         }
                         else
                         {
@@ -380,8 +380,8 @@ namespace Nokia.NLib.UI
         }
 
         protected virtual void ContextHelp_Command(object sender, ExecutedRoutedEventArgs e)
-            {
-            }
+        {
+        }
 
         private void OnMinimizeWindow(object sender, RoutedEventArgs e)
         {
@@ -406,15 +406,15 @@ namespace Nokia.NLib.UI
 
             // Screens are measured in pixels, the window in device-independent units.
             Matrix toDevice = PresentationSource.FromVisual(this).CompositionTarget.TransformToDevice;
-            System.Drawing.Point windowCenter = new System.Drawing.Point((int)(Left * toDevice.M11), (int)(Top * toDevice.M22));
+            System.Drawing.Point windowTopLeft = new System.Drawing.Point((int)(Left * toDevice.M11), (int)(Top * toDevice.M22));
 
-            this.Width = System.Windows.Forms.Screen.FromPoint(windowCenter).
+            this.Width = System.Windows.Forms.Screen.FromPoint(windowTopLeft).
                                                  WorkingArea.Width / toDevice.M11;
-            this.Height = System.Windows.Forms.Screen.FromPoint(windowCenter).
+            this.Height = System.Windows.Forms.Screen.FromPoint(windowTopLeft).
                                                  WorkingArea.Height / toDevice.M22;
-            Top = System.Windows.Forms.Screen.FromPoint(windowCenter).
+            Top = System.Windows.Forms.Screen.FromPoint(windowTopLeft).
                                                  WorkingArea.Top / toDevice.M22;
-            Left = System.Windows.Forms.Screen.FromPoint(windowCenter).
+            Left = System.Windows.Forms.Screen.FromPoint(windowTopLeft).
                                                  WorkingArea.Left / toDevice.M11;
 
             CustomWindowState = WindowState.Maximized;            
@@ -422,14 +422,13 @@ namespace Nokia.NLib.UI
 
         protected void OnRestoreWindow(object sender, RoutedEventArgs e)
         {
-            MinimizeWindow();
+            RestoreWindow();
         }
 
         /// <summary>
-        /// Despite the name, this restores the bounds saved by the last Maximize. If Maximize never
-        /// ran, they are all 0.
+        /// Restores the bounds saved by the last Maximize. If Maximize never ran, they are all 0.
         /// </summary>
-        private void MinimizeWindow()
+        private void RestoreWindow()
         {
             this.Width = originalWidth;
             this.Height = originalHeight;
@@ -476,9 +475,7 @@ namespace Nokia.NLib.UI
             base.OnActivated(e);
             if (WindowActivateAnimation != null)
             {
-                Storyboard sb = WindowActivateAnimation;
-
-                sb.Begin(this);
+                WindowActivateAnimation.Begin(this);
             }
         }
 
@@ -487,9 +484,7 @@ namespace Nokia.NLib.UI
             base.OnDeactivated(e);
             if (WindowDeactivateAnimation != null)
             {
-                Storyboard sb = WindowDeactivateAnimation;
-
-                sb.Begin(this);
+                WindowDeactivateAnimation.Begin(this);
             }
         }
 

@@ -67,9 +67,7 @@ namespace Nokia.NLib.UI
             base.OnActivated(e);
             if (WindowActivateAnimation != null)
             {
-                Storyboard sb = WindowActivateAnimation;
-
-                sb.Begin(this);
+                WindowActivateAnimation.Begin(this);
             }
         }
 
@@ -78,9 +76,7 @@ namespace Nokia.NLib.UI
             base.OnDeactivated(e);
             if (WindowDeactivateAnimation != null)
             {
-                Storyboard sb = WindowDeactivateAnimation;
-
-                sb.Begin(this);
+                WindowDeactivateAnimation.Begin(this);
             }
         }
 
