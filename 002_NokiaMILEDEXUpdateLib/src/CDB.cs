@@ -108,14 +108,14 @@ namespace Nokia.MILEDEX.UpdateLib
             RESTRICTED_CHARS = new char[] {'<', '%', '&', '>'};
         }
 
-        private bool CheckParamaterValue( string value )
+        private bool CheckParameterValue( string value )
         {
             int result = value.IndexOfAny(RESTRICTED_CHARS);
             return (result == -1);
 
         }
 
-        private bool AddConfigurationParamatere( string key, string value )
+        private bool AddConfigurationParameter( string key, string value )
         {
             // The count is checked before adding, so up to MAX_PARAM_CNT + 1 entries (256) can be
             // stored.
@@ -129,7 +129,7 @@ namespace Nokia.MILEDEX.UpdateLib
             if (key.Length > MAX_PARAM_SIZE || value.Length > MAX_PARAM_SIZE)
                 return false;
 
-            if (!CheckParamaterValue(key) || !CheckParamaterValue(value))
+            if (!CheckParameterValue(key) || !CheckParameterValue(value))
                 return false;
 
             // Dictionary.Add throws on a duplicate key; registry value names within one key are
@@ -159,7 +159,7 @@ namespace Nokia.MILEDEX.UpdateLib
                             string parameterValue = (string)configurationKey.GetValue(parameterName);
                             // A rejected parameter is dropped without notice and the rest are
                             // still read.
-                            AddConfigurationParamatere(parameterName, parameterValue);
+                            AddConfigurationParameter(parameterName, parameterValue);
                         }
                     }
                 }
@@ -228,9 +228,7 @@ namespace Nokia.MILEDEX.UpdateLib
 
         private void AddCDBRequestDetail(XmlDocument xmlDoc, XmlElement parent, string name, string dvalue)
         {
-            XmlElement detail;
-
-            detail = xmlDoc.CreateElement(DETAIL_TAG);
+            XmlElement detail = xmlDoc.CreateElement(DETAIL_TAG);
             detail.SetAttribute(DETAIL_ID_ATTR, name);
             detail.SetAttribute(DETAIL_VALUE_ATTR, dvalue);
             parent.AppendChild(detail);
@@ -316,9 +314,7 @@ namespace Nokia.MILEDEX.UpdateLib
             }
             // *** END CUT THE BOM ***
 
-            byte[] result = coder.GetBytes(str);
-
-            return result;
+            return coder.GetBytes(str);
         }
 
 

@@ -78,7 +78,7 @@ namespace Nokia.MILEDEX.UpdateLib {
                 get { return postRequestData; }
             }
 
-            public byte[] PostRsponseData {
+            public byte[] PostResponseData {
                 get { return postResponseData; }
                 set { postResponseData = value; }
             }
@@ -278,8 +278,8 @@ namespace Nokia.MILEDEX.UpdateLib {
                 if ( timeuntilnow > 0 ) {
                     double dDownloadBytesPerSecond = bytesReceived / timeuntilnow;
                     if ( progressPercentage < 10 && dDownloadBytesPerSecond < 5000 ) {
-                        double iSecondsRemaining = totalBytesToReceive / dDownloadBytesPerSecond;
-                        if ( iSecondsRemaining > 120 ) {
+                        double dSecondsRemaining = totalBytesToReceive / dDownloadBytesPerSecond;
+                        if ( dSecondsRemaining > 120 ) {
                             if ( _bDownloadRestartRequested == false ) {
                                 _bDownloadRestartRequested = true;
                                 webClient.CancelAsync();
@@ -293,7 +293,7 @@ namespace Nokia.MILEDEX.UpdateLib {
             _iDownloadSpeedCheckCounter++;
         }
 
-        protected void webClient_UploadProgressChanged( object senderr, UploadProgressChangedEventArgs e ) {
+        protected void webClient_UploadProgressChanged( object sender, UploadProgressChangedEventArgs e ) {
             try {
                 this.webClient_loadProgressChanged( e.BytesReceived, e.ProgressPercentage, e.TotalBytesToReceive );
             }
@@ -343,12 +343,11 @@ namespace Nokia.MILEDEX.UpdateLib {
                 }
                 else {
                     // Get the result (server answer) as a Byte array.
-                    byte[] strResult = e.Result;
-                    reqInfo.PostRsponseData = strResult;
+                    reqInfo.PostResponseData = e.Result;
                 }
 
                 if ( UploadCompleted != null ) {
-                    UploadCompleted( reqInfo.ID, result, reqInfo.PostRsponseData );
+                    UploadCompleted( reqInfo.ID, result, reqInfo.PostResponseData );
                 }
 
                 if ( result != DownloadResult.Finished ) {

@@ -224,8 +224,8 @@ namespace Nokia.MILEDEX.UpdateLib
 				}
 				else
 				{
-                    string unp = string.IsNullOrEmpty(originatingUrl) ? UpdateManagerGlobals.Configuration.ConfigURL : originatingUrl;
-                    _downloadsBaseUrl = new Uri(unp.Substring(0, unp.LastIndexOf('/') + 1));
+                    string configUrl = string.IsNullOrEmpty(originatingUrl) ? UpdateManagerGlobals.Configuration.ConfigURL : originatingUrl;
+                    _downloadsBaseUrl = new Uri(configUrl.Substring(0, configUrl.LastIndexOf('/') + 1));
 				}
 
                 //------ get Operator Id from XML
@@ -250,8 +250,6 @@ namespace Nokia.MILEDEX.UpdateLib
 			}
 			// this resets all langIDs and config selections
 			ReloadPrograms();
-
-            return;
 		}
         
         private void ReloadPrograms()
@@ -301,7 +299,7 @@ namespace Nokia.MILEDEX.UpdateLib
             Collection<string> productList = MsiHelpers.GetRelatedProducts("{497F769F-281B-4dd3-9372-FE3C55B1A43C}");
             for (int i = 0; i < productList.Count; i++)
             {
-                Version version = MsiHelpers.TryParseVersion(MsiHelpers.GetProductInfo(productList[i], "VersionString"));
+                Version version = MsiHelpers.TryParseVersion(MsiHelpers.GetProductInfo(productList[i], MsiHelpers.INSTALLPROPERTY_VERSIONSTRING));
 
                 // Version.CompareTo(null) returns 1, so the first parsed version always replaces
                 // the initial null.
@@ -326,8 +324,7 @@ namespace Nokia.MILEDEX.UpdateLib
             }
 
             Version verReq = new Version(versionReq);
-            bool isCapable = versionUM.CompareTo(verReq) >= 0;
-            return isCapable;
+            return versionUM.CompareTo(verReq) >= 0;
         }
 
 		private void LoadPrograms(XmlDocument xmlDoc)
@@ -420,8 +417,8 @@ namespace Nokia.MILEDEX.UpdateLib
 							List<string> reqLangList = req.Languages;
 							foreach (string strReqLang in reqLangList)
 							{
-								NProgramConfig reqConfigNone = req.GetNewestConfig(strReqLang);
-								if (reqConfigNone.IsSupportedByCurrentWindowsVer)
+								NProgramConfig reqConfig = req.GetNewestConfig(strReqLang);
+								if (reqConfig.IsSupportedByCurrentWindowsVer)
 								{
 									valid = true;
 									break;

@@ -149,8 +149,7 @@ public class NProgramConfig
 	protected String GetXMLMainLangTag()
 	{
 		// Convert main UI lang tuple to Nokia specific format
-		String xmlMainLangTag = MiledexLanguageIds.ConvertUICultureIdToLanguageId(rootConfig.MainLangID);
-		return xmlMainLangTag;
+		return MiledexLanguageIds.ConvertUICultureIdToLanguageId(rootConfig.MainLangID);
 	}
 
 	/// <summary>
@@ -233,7 +232,7 @@ public class NProgramConfig
 					Collection<String> codes = GetInstalledProductCodes();
 
 					for (int i = 0; i < codes.Count; i++) {
-						Version productVersion = MsiHelpers.TryParseVersion(MsiHelpers.GetProductInfo(codes[i], "VersionString"));
+						Version productVersion = MsiHelpers.TryParseVersion(MsiHelpers.GetProductInfo(codes[i], MsiHelpers.INSTALLPROPERTY_VERSIONSTRING));
 
 						// Compare newer versions
 						if (productVersion != null && productVersion.CompareTo(installedVer) > 0) {
@@ -350,7 +349,7 @@ public class NProgramConfig
 	/// With an attribute set, a missing install is mandatory only when takeNew is true; otherwise
 	/// the installed version must be at or below the attribute's version.
 	/// </summary>
-	private Boolean IsMadnatoryUpdateHelper(String xmlElementName, Boolean takeNew)
+	private Boolean IsMandatoryUpdateHelper(String xmlElementName, Boolean takeNew)
 	{
 		Boolean mandatory = false;
 		String mandVerAttr = ((XmlElement)xmlElement.ParentNode).GetAttribute(xmlElementName);
@@ -383,9 +382,9 @@ public class NProgramConfig
 		{
 			// mandatory-new is checked first; mandatory-update-for only runs when the first check
 			// gives false.
-			Boolean mandatory = IsMadnatoryUpdateHelper("mandatory-new", true);
+			Boolean mandatory = IsMandatoryUpdateHelper("mandatory-new", true);
 			if (!mandatory) {
-				mandatory = IsMadnatoryUpdateHelper("mandatory-update-for", false);
+				mandatory = IsMandatoryUpdateHelper("mandatory-update-for", false);
 			}
 			return mandatory;
 		}
@@ -688,7 +687,7 @@ public class NProgramConfig
 			}
 
 			if (!String.IsNullOrEmpty(UpdateManagerGlobals.Configuration.UpdateManagerInstallDir)) {
-				imageFullPath = Path.Combine(UpdateManagerGlobals.Configuration.UpdateManagerInstallDir, "Resources\\Images\\icon_default.png");
+				imageFullPath = Path.Combine(UpdateManagerGlobals.Configuration.UpdateManagerInstallDir, UpdatelibConstants.DEFAULT_ICON_FILE);
 			}
 
 			return imageFullPath;

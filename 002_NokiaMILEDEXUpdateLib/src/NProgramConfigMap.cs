@@ -415,7 +415,7 @@ namespace Nokia.MILEDEX.UpdateLib
             //Failed; get the newest of the first available in the ls
             List<String> ls = Languages;
             if( ls.Count > 0 )
-            ConfigSel = GetNewestConfig( ls[0] );
+                ConfigSel = GetNewestConfig( ls[0] );
         }
         public override string ToString()
         {

@@ -40,9 +40,7 @@ namespace Nokia.MILEDEX.UpdateLib
         public static bool VerifyXMLFile(string strXMLFile, byte[] certificate)
         {
             IXMLSign xmlSign = new XMLSignClass();
-            // VerifyXMLFile returns a value that has to be cast to bool; the string overload below
-            // returns bool directly.
-            return (bool)(xmlSign.VerifyXMLFile(strXMLFile, certificate));
+            return xmlSign.VerifyXMLFile(strXMLFile, certificate);
         }
 
 
