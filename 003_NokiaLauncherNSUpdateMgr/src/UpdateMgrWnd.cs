@@ -68,12 +68,12 @@ namespace Nokia.Launcher.NSUpdateMgr
                 }
                 case InstallationState.Done:
                 {
-                    string installerDisplayName2;
+                    string installerDisplayName;
                     if (value[1] != null)
-                        installerDisplayName2 = (string)value[1];
+                        installerDisplayName = (string)value[1];
                     else
-                        installerDisplayName2 = "";
-                    return string.Format(LocalizedString.GetString("ids-updatemanager-installed"), installerDisplayName2);
+                        installerDisplayName = "";
+                    return string.Format(LocalizedString.GetString("ids-updatemanager-installed"), installerDisplayName);
                 }
                 case InstallationState.Cancelled:
                 {
@@ -124,7 +124,7 @@ namespace Nokia.Launcher.NSUpdateMgr
     {
         public object Convert(object[] value, System.Type typeTarget, object param, System.Globalization.CultureInfo culture)
         {
-            string temp;
+            string text;
             string format;
             object[] values;
 
@@ -156,13 +156,13 @@ namespace Nokia.Launcher.NSUpdateMgr
             // than substituted, separated by spaces.
             if (!format.Contains("{0}"))
             {
-                temp = string.Format("{0} {1}", format, string.Join(" ", values));
+                text = string.Format("{0} {1}", format, string.Join(" ", values));
             }
             else
             {
-                temp = string.Format(format, values);
+                text = string.Format(format, values);
             }
-            return temp;
+            return text;
         }
 
         public object[] ConvertBack(object value, System.Type[] typeTarget, object param, System.Globalization.CultureInfo culture)
@@ -266,7 +266,7 @@ namespace Nokia.Launcher.NSUpdateMgr
         /// <returns></returns>
         private static int GetFirstRouteInterfaceId()
         {
-            int firstRouteIntefaceIndex = 0;
+            int firstRouteInterfaceIndex = 0;
             // Only the first row the route table returns is used. If the table is empty, the index
             // stays 0.
             // The collection and each enumerated object are disposed, as is the searcher.
@@ -278,11 +278,11 @@ namespace Nokia.Launcher.NSUpdateMgr
                 PropertyData firstProperty = collection["InterfaceIndex"];
                 // This cast throws if WMI supplies a value that is not boxed as int. The caller's
                 // catch turns that into false.
-                firstRouteIntefaceIndex = (int)firstProperty.Value;
+                firstRouteInterfaceIndex = (int)firstProperty.Value;
                 break;
             }
 
-            return firstRouteIntefaceIndex;
+            return firstRouteInterfaceIndex;
         }
 
         /// <summary>
@@ -353,9 +353,9 @@ namespace Nokia.Launcher.NSUpdateMgr
             string strResult = "";
             try
             {
-                PropertyData removableDataItem = collection[item];
+                PropertyData dataItem = collection[item];
                 StringBuilder sb = new StringBuilder();
-                sb.Append(removableDataItem.Value);
+                sb.Append(dataItem.Value);
                 strResult = sb.ToString();
             }
             catch
@@ -523,10 +523,10 @@ namespace Nokia.Launcher.NSUpdateMgr
             if (configMap != null)
             {
                 // create string for ignore confirmation
-                string thisString = string.Format(LocalizedString.GetString("ids-updatemanager-confirm-ignore"), configMap.ConfigSel.NameWithVer);
+                string confirmText = string.Format(LocalizedString.GetString("ids-updatemanager-confirm-ignore"), configMap.ConfigSel.NameWithVer);
 
                 // create and spawn a prompt confirmation dialog for ignoring the update.
-                PromptIgnoreDialog cdlg = new PromptIgnoreDialog(thisString);
+                PromptIgnoreDialog cdlg = new PromptIgnoreDialog(confirmText);
 
                 cdlg.ShowDialog();
 
@@ -564,7 +564,7 @@ namespace Nokia.Launcher.NSUpdateMgr
         /// with the list of selected items and whether there are items selected
         /// updates the install button enablement as well.
         /// </summary>
-       internal void UpdateSelected()
+        internal void UpdateSelected()
         {
             // Totals are refreshed before the event, so listeners see the current size and time.
             UpdateMgr.Instance.UpdateSelectedSize();

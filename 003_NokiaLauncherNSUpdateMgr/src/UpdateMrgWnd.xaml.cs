@@ -73,7 +73,6 @@ namespace Nokia.Launcher.NSUpdateMgr
                 // set the preferred languages.
                 if (!UpdateMrgWnd.bDefLanguagesSet)
                 {
-                    UpdateMgr inst = UpdateMgr.Instance;
                     UpdateMgr.Instance.webUpdate.InstCfg.MainLangID = Thread.CurrentThread.CurrentUICulture.Name;
                 }
             }
@@ -184,7 +183,6 @@ namespace Nokia.Launcher.NSUpdateMgr
                         myProc.PriorityClass = ProcessPriorityClass.Normal;
 
                         int nUpdates = UpdateMgr.Instance.webUpdate.InstCfg.ListPrograms.GetSelected().Count;
-                        nUpdates.ToString();
                         string strStringId = (nUpdates == 1) ? "ids-updatemanager-found-update" : "ids-updatemanager-found-n-updates";
                         string strMsg = string.Format(LocalizedString.GetString(strStringId), nUpdates);
                         FoundUpdatesDialog dialog = new FoundUpdatesDialog(strMsg);
@@ -199,14 +197,14 @@ namespace Nokia.Launcher.NSUpdateMgr
                                 // The interactive updater is started as a separate process before
                                 // this one shuts down. Any failure to start it is only reported,
                                 // and the shutdown below still runs.
-                                Process UiProcess = new Process();
-                                UiProcess.StartInfo.FileName = "NSUpdateMgrUI.exe";
-                                UiProcess.StartInfo.Arguments = "-started_by_auto_check";
+                                Process uiProcess = new Process();
+                                uiProcess.StartInfo.FileName = "NSUpdateMgrUI.exe";
+                                uiProcess.StartInfo.Arguments = "-started_by_auto_check";
                                 if (dialog.UpdateNow)
                                 {
-                                    UiProcess.StartInfo.Arguments += " -update_now";
+                                    uiProcess.StartInfo.Arguments += " -update_now";
                                 }
-                                UiProcess.Start();
+                                uiProcess.Start();
                             }
                             catch (System.Exception e)
                             {
@@ -319,8 +317,7 @@ namespace Nokia.Launcher.NSUpdateMgr
                 {
                     if (NetworkChecker.Is3gConnectionFirstRoute())
                     {
-                        MessageBoxResult result;
-                        result = NMessageBox.Show(LocalizedString.GetString("ids-updatemanager-3g_warning"), "", MessageBoxButton.YesNo);
+                        MessageBoxResult result = NMessageBox.Show(LocalizedString.GetString("ids-updatemanager-3g_warning"), "", MessageBoxButton.YesNo);
                         if (result != MessageBoxResult.Yes)
                         {
                             return;
@@ -335,8 +332,7 @@ namespace Nokia.Launcher.NSUpdateMgr
                 {
                     if (NetworkChecker.Is3gConnectionFirstRoute())
                     {
-                        MessageBoxResult result;
-                        result = NMessageBox.Show(LocalizedString.GetString("ids-updatemanager-3g_warning"), "", MessageBoxButton.YesNo);
+                        MessageBoxResult result = NMessageBox.Show(LocalizedString.GetString("ids-updatemanager-3g_warning"), "", MessageBoxButton.YesNo);
                         if (result != MessageBoxResult.Yes)
                         {
                             // Declining the 3G warning in -update_now mode closes the window
@@ -399,8 +395,7 @@ namespace Nokia.Launcher.NSUpdateMgr
 
         private void CancelButton_Click(object sender, System.Windows.RoutedEventArgs e)
         {
-            MessageBoxResult result;
-            result = NMessageBox.Show(LocalizedString.GetString("ids-updatemanager-cancel-confirmation"), "", MessageBoxButton.YesNo);
+            MessageBoxResult result = NMessageBox.Show(LocalizedString.GetString("ids-updatemanager-cancel-confirmation"), "", MessageBoxButton.YesNo);
             if (result == MessageBoxResult.Yes)
             {
                 // The Cancel button is hidden only after the user confirms. Declining leaves the
@@ -482,11 +477,11 @@ namespace Nokia.Launcher.NSUpdateMgr
                 ArrayList selectedPrograms = UpdateMgr.Instance.webUpdate.InstCfg.ListPrograms.GetSelected();
                 if (selectedPrograms.Count > 0)
                 {
-                    foreach (NProgramConfigMap I in selectedPrograms)
+                    foreach (NProgramConfigMap program in selectedPrograms)
                     {
                         // Each selected program gets the dispatcher captured in the constructor,
                         // so its state callbacks can reach the UI thread.
-                        I.State.m_UICallBackDispatcher = m_dispatcher;
+                        program.State.m_UICallBackDispatcher = m_dispatcher;
                     }
 
                     // The category sort runs first, and MakeDepOrder then reorders the list by
@@ -571,7 +566,6 @@ namespace Nokia.Launcher.NSUpdateMgr
                 RefreshWindow();
                 return;
             }
-            int nRun = 0;
             foreach (NProgramConfigMap cfgMap in selectedPrograms)
             {
                 if (cfgMap != null && cfgMap.State != null)
@@ -584,7 +578,7 @@ namespace Nokia.Launcher.NSUpdateMgr
                         // below 0.2 of its maximum. For example, Progress 3 of ProgressMax 20
                         // gives 0.15 and refreshes. Progress 0 or 5 of 20 gives 0 or 0.25 and does
                         // not. One matching package is enough, so the loop stops at the first.
-                        double nProg = (double)cfgMap.State.Progress / (double)cfgMap.State.ProgressMax;
+                        double nProg = (double)cfgMap.State.Progress / cfgMap.State.ProgressMax;
                         if (nProg > 0.00001 && nProg < 0.2)
                         {
                             RefreshWindow();
@@ -592,7 +586,6 @@ namespace Nokia.Launcher.NSUpdateMgr
                         }
                     }
                 }
-                nRun++;
             }
         }
 
@@ -662,9 +655,9 @@ namespace Nokia.Launcher.NSUpdateMgr
                 {
                     // Languages are tried in this order: the current UI culture first, then the
                     // two English fallbacks.
-                    string[] Languages = new string[] { Thread.CurrentThread.CurrentUICulture.Name, "en-uk", "en-us" };
+                    string[] languages = new string[] { Thread.CurrentThread.CurrentUICulture.Name, "en-uk", "en-us" };
 
-                    mgr.webUpdate.InstCfg.SetPreferredLanguages(Languages);
+                    mgr.webUpdate.InstCfg.SetPreferredLanguages(languages);
                     mgr.webUpdate.InstCfg.FilterBySupportedModels(mgr.GetSupportedModels());
                     // The flag is set only after language setup and model filtering both succeed.
                     // If either throws, the next load tries again.
@@ -720,11 +713,11 @@ namespace Nokia.Launcher.NSUpdateMgr
                     UpdateMgr.Instance.UpdateCheckState = UpdateMgr.UpdCheckState.CheckError;
                     if (UpdateMgr.Instance.AutoCheck)
                     {
-                        ShutdownWithErrorDelegate ShutdownDel = ShutdownWithError;
+                        ShutdownWithErrorDelegate shutdownDelegate = ShutdownWithError;
                         // The shutdown is queued on the application dispatcher because this
                         // callback may arrive on another thread. Exit code 1 marks a failed
                         // automatic check.
-                        Application.Current.Dispatcher.BeginInvoke(ShutdownDel, new object());
+                        Application.Current.Dispatcher.BeginInvoke(shutdownDelegate, new object());
                     }
                 }
             }
@@ -744,8 +737,7 @@ namespace Nokia.Launcher.NSUpdateMgr
             // for a reboot. Answering No just lets the window close.
             if (installationState == InstallationProgress.Installed && this.rebootRequired)
             {
-                MessageBoxResult result;
-                result = NMessageBox.Show(LocalizedString.GetString("ids-reboot"), "", MessageBoxButton.YesNo);
+                MessageBoxResult result = NMessageBox.Show(LocalizedString.GetString("ids-reboot"), "", MessageBoxButton.YesNo);
                 if (result == MessageBoxResult.Yes)
                 {
                     Nokia.NLib.SystemUtils.Reboot();
@@ -753,8 +745,7 @@ namespace Nokia.Launcher.NSUpdateMgr
             }
             else if (installationState == InstallationProgress.Installing)
             {
-                MessageBoxResult result;
-                result = NMessageBox.Show(LocalizedString.GetString("ids-updatemanager-close-confirmation"), "", MessageBoxButton.YesNo);
+                MessageBoxResult result = NMessageBox.Show(LocalizedString.GetString("ids-updatemanager-close-confirmation"), "", MessageBoxButton.YesNo);
                 // Only an explicit No keeps the window open during installation.
                 if (result == MessageBoxResult.No)
                 {
