@@ -10,7 +10,7 @@ namespace UpdateManagerPostLocalization
         /// sCurrentUICulture.
         /// </summary>
         public string sProductName;
-        public string sManufactorerName;
+        public string sManufacturerName;
         public string sCurrentUICulture;
     }
 }

@@ -19,7 +19,7 @@ namespace UpdateManagerPostLocalization
         /// builds the path from empty names.
         /// </summary>
         static String _SelectedProductName = String.Empty;
-        static String _SelectedManufactorerName = String.Empty;
+        static String _SelectedManufacturerName = String.Empty;
 
         /// <summary>
         /// Holds language_s entries; filled once per run by CreateLanguageArray before
@@ -35,11 +35,9 @@ namespace UpdateManagerPostLocalization
             Trace.IndentLevel++;
             Trace.WriteLine("retrieving culture parameters...");
 
-            String sSetUiCulture = string.Empty;
-
             // Throws ArgumentException when no argument carries the prefix, so nothing below runs
             // and neither the registry nor the shortcut is touched.
-            sSetUiCulture = GetValue(parameters, "SetUiCulture=");
+            String sSetUiCulture = GetValue(parameters, "SetUiCulture=");
             
             Trace.WriteLine("creating language lists...");
             // Must run before CheckUiCulture, because SetSelectedLanguage searches this list to
@@ -59,13 +57,13 @@ namespace UpdateManagerPostLocalization
             Trace.IndentLevel--;
         }
 
-    /// <summary>
-    /// Gets parameter value from the given string array that
-    /// starts with the given parameter name.
-    /// </summary>
-    /// <param name="list">Parameters list</param>
-    /// <param name="parameter">Parameter name</param>
-    /// <returns>Parameter value or an empty string if no value found.</returns>
+        /// <summary>
+        /// Gets parameter value from the given string array that
+        /// starts with the given parameter name.
+        /// </summary>
+        /// <param name="list">Parameters list</param>
+        /// <param name="parameter">Parameter name</param>
+        /// <returns>Parameter value or an empty string if no value found.</returns>
         private static String GetValue(String[] list, String parameter)
         {
             // The first matching argument wins; later duplicates are ignored. The executable path
@@ -75,11 +73,9 @@ namespace UpdateManagerPostLocalization
                 // The prefix match ignores case, so "setuiculture=fi-FI" also matches.
                 if (list[i].StartsWith(parameter, StringComparison.CurrentCultureIgnoreCase))
                 {
-                    int iNameLength = parameter.Length;
                     // Everything after the prefix is kept, so "SetUiCulture=" alone yields an
                     // empty value, which CheckUiCulture maps to "en-us".
-                    String sValue = list[i].Substring(iNameLength);
-                    return sValue;
+                    return list[i].Substring(parameter.Length);
                 }
             }
 
@@ -245,7 +241,7 @@ namespace UpdateManagerPostLocalization
                 if (IsEqual(sLanguage, ((language_s)_Languages[i]).sCurrentUICulture))
                 {
                     _SelectedProductName = ((language_s)_Languages[i]).sProductName;
-                    _SelectedManufactorerName = ((language_s)_Languages[i]).sManufactorerName;
+                    _SelectedManufacturerName = ((language_s)_Languages[i]).sManufacturerName;
                     return;
                 }
             }            
@@ -257,133 +253,133 @@ namespace UpdateManagerPostLocalization
             // instance would leave every element pointing at the last values.
             language_s _language = new language_s();
             _language.sProductName = "Nokia Booklet-softwareopdateringsprogram";
-            _language.sManufactorerName = "Nokia";
+            _language.sManufacturerName = "Nokia";
             _language.sCurrentUICulture = "da";
             _Languages.Add(_language);
                            
             _language = new language_s();
             _language.sProductName = "Nokia Booklet Software Updater";
-            _language.sManufactorerName = "Nokia";
+            _language.sManufacturerName = "Nokia";
             _language.sCurrentUICulture = "de";
             _Languages.Add(_language);
 
             _language = new language_s();
             _language.sProductName = "Nokia Booklet software updater";
-            _language.sManufactorerName = "Nokia";
+            _language.sManufacturerName = "Nokia";
             _language.sCurrentUICulture = "en-gb";
             _Languages.Add(_language);
             
             _language = new language_s();
             _language.sProductName = "Nokia Booklet software updater";
-            _language.sManufactorerName = "Nokia";
+            _language.sManufacturerName = "Nokia";
             _language.sCurrentUICulture = "en-us";
             _Languages.Add(_language);
 
             _language = new language_s();
             _language.sProductName = "Actualizador del sofware Nokia Booklet";
-            _language.sManufactorerName = "Nokia";
+            _language.sManufacturerName = "Nokia";
             _language.sCurrentUICulture = "es-es";
             _Languages.Add(_language);
 
             _language = new language_s();
             _language.sProductName = "Nokia Booklet software updater";
-            _language.sManufactorerName = "Nokia";
+            _language.sManufacturerName = "Nokia";
             _language.sCurrentUICulture = "es-mx";
             _Languages.Add(_language);
 
             _language = new language_s();
             _language.sProductName = "Nokia Booklet -ohjelmiston päivitystoiminto";
-            _language.sManufactorerName = "Nokia";
+            _language.sManufacturerName = "Nokia";
             _language.sCurrentUICulture = "fi";
             _Languages.Add(_language);
 
             _language = new language_s();
             _language.sProductName = "Gestionnaire de mises à jour Nokia Booklet";
-            _language.sManufactorerName = "Nokia";
+            _language.sManufacturerName = "Nokia";
             _language.sCurrentUICulture = "fr-fr";
             _Languages.Add(_language);
 
             _language = new language_s();
             _language.sProductName = "Aggiornamento software Nokia Booklet";
-            _language.sManufactorerName = "Nokia";
+            _language.sManufacturerName = "Nokia";
             _language.sCurrentUICulture = "it";
             _Languages.Add(_language);
 
             _language = new language_s();
             _language.sProductName = "Programvareoppdatering for Nokia Booklet";
-            _language.sManufactorerName = "Nokia";
+            _language.sManufacturerName = "Nokia";
             _language.sCurrentUICulture = "no";
             _Languages.Add(_language);
 
             _language = new language_s();
             _language.sProductName = "Nokia Booklet software updater";
-            _language.sManufactorerName = "Nokia";
+            _language.sManufacturerName = "Nokia";
             _language.sCurrentUICulture = "sv";
             _Languages.Add(_language);
 
             _language = new language_s();
             _language.sProductName = "alnorel Booklet 软件更新程序";
-            _language.sManufactorerName = "alnorel";
+            _language.sManufacturerName = "alnorel";
             _language.sCurrentUICulture = "zh-cn";
             _Languages.Add(_language);
 
             _language = new language_s();
             _language.sProductName = "velmeno Booklet 軟體更新程式";
-            _language.sManufactorerName = "velmeno";
+            _language.sManufacturerName = "velmeno";
             _language.sCurrentUICulture = "zh-hk";
             _Languages.Add(_language);
 
             _language = new language_s();
             _language.sProductName = "velmeno Booklet 軟體更新程式";
-            _language.sManufactorerName = "velmeno";
+            _language.sManufacturerName = "velmeno";
             _language.sCurrentUICulture = "zh-tw";
             _Languages.Add(_language);
 
             _language = new language_s();
             _language.sProductName = "Программа обновления Nokia Booklet";
-            _language.sManufactorerName = "Nokia";
+            _language.sManufacturerName = "Nokia";
             _language.sCurrentUICulture = "ru";
             _Languages.Add(_language);
             
             _language = new language_s();
 	        _language.sProductName = "برنامج تحديث Nokia Booklet";
-	        _language.sManufactorerName = "Nokia";
+	        _language.sManufacturerName = "Nokia";
 	        _language.sCurrentUICulture = "ar-SA";   	
 	        _Languages.Add(_language);   
  
 	        _language = new language_s();
 	        _language.sProductName = "Πρόγραμμα ενημέρωσης λογισμικού Nokia Booklet";			
-	        _language.sManufactorerName = "Nokia";
+	        _language.sManufacturerName = "Nokia";
 	        _language.sCurrentUICulture = "el";
 	        _Languages.Add(_language);
 
 	        _language = new language_s();
 	        _language.sProductName = "מעדכן התוכנה Nokia Booklet";
-	        _language.sManufactorerName = "Nokia";
+	        _language.sManufacturerName = "Nokia";
 	        _language.sCurrentUICulture = "he-IL";
 	        _Languages.Add(_language);
 
 	        _language = new language_s();
 	        _language.sProductName = "Nokia Booklet szoftverfrissítő";
-	        _language.sManufactorerName = "Nokia";
+	        _language.sManufacturerName = "Nokia";
 	        _language.sCurrentUICulture = "hu";
 	        _Languages.Add(_language);
 
 	        _language = new language_s();
 	        _language.sProductName = "Nokia Booklet software updater";	
-	        _language.sManufactorerName = "Nokia";
+	        _language.sManufacturerName = "Nokia";
 	        _language.sCurrentUICulture = "nl-nl";
 	        _Languages.Add(_language);
 
 	        _language = new language_s();
 	        _language.sProductName = "Aktualizator oprogramowania Nokia Booklet";	
-	        _language.sManufactorerName = "Nokia";
+	        _language.sManufacturerName = "Nokia";
 	        _language.sCurrentUICulture = "pl";
 	        _Languages.Add(_language);
 
 	        _language = new language_s();
 	        _language.sProductName = "Nokia Booklet software updater";	
-	        _language.sManufactorerName = "Nokia";
+	        _language.sManufacturerName = "Nokia";
 	        // The code is stored as "pt-PT" while CheckUiCulture returns "pt-pt"; the lookup
 	        // ignores case, so the two still match.
 	        _language.sCurrentUICulture = "pt-PT";
@@ -391,7 +387,7 @@ namespace UpdateManagerPostLocalization
 
 	        _language = new language_s();
 	        _language.sProductName = "Nokia Booklet yazılım güncelleyicisi";
- 	        _language.sManufactorerName = "Nokia";
+ 	        _language.sManufacturerName = "Nokia";
 	        _language.sCurrentUICulture = "tr";
 	        _Languages.Add(_language);
         }
@@ -409,7 +405,7 @@ namespace UpdateManagerPostLocalization
             {
                 String destinationPath = @"C:\Documents and Settings\All Users\Start Menu\Programs\";
                 // With an empty maker name this resolves to the Programs folder itself.
-                destinationPath = destinationPath + _SelectedManufactorerName;
+                destinationPath = destinationPath + _SelectedManufacturerName;
 
                 try
                 {

@@ -6,10 +6,9 @@ using UpdateManagerPostLocalization.Properties;
 
 namespace UpdateManagerPostLocalization
 {
-     /// <summary>
+    /// <summary>
     /// Main nsum postlocalization executable main class instance.
     /// </summary>
-
     static class Program
     {
         /// <summary>

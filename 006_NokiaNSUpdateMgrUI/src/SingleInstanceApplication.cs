@@ -96,8 +96,7 @@ namespace Nokia.NSUpdateMgrUI
 
                 // Start UI but hide the single instance application window.
 
-                UpdateMrgWnd umWnd = UpdateMrgWnd.OpenUpdateMgrWnd(false);
-                MainWindow = umWnd;
+                MainWindow = UpdateMrgWnd.OpenUpdateMgrWnd(false);
 
                 // Setting window invisible to decrease loading time.
                 MainWindow.Visibility = Visibility.Hidden;
@@ -183,8 +182,7 @@ namespace Nokia.NSUpdateMgrUI
             bool ret = false;
             try
             {
-                RegistryKey instRegKeyLM = null;             
-                instRegKeyLM = Registry.LocalMachine.OpenSubKey(RegistryDefs.HKLM_UPDATELIBCONFIG_REGPATH);
+                RegistryKey instRegKeyLM = Registry.LocalMachine.OpenSubKey(RegistryDefs.HKLM_UPDATELIBCONFIG_REGPATH);
                 // Each key is closed once it is no longer needed.
                 instRegKeyLM?.Close();
                 instRegKeyLM = Registry.LocalMachine.OpenSubKey(RegistryDefs.HKLM_UPDATE_MANAGER_INST_STATUS_REGPATH);
