@@ -17,8 +17,9 @@ namespace NSUpdateMgr.Tests
         {
             string repo = Path.GetFullPath(Path.Combine(TestEnvironment.BinDir, "..", "..", "..", ".."));
             // Every quoted "ids-..." outside comments; the "ids-errorcode-" prefix is not a key.
-            string[] keys = Directory.GetDirectories(repo, "00*")
-                .SelectMany(d => Directory.GetFiles(d, "*.*", SearchOption.AllDirectories))
+            string[] parts = { "Nokia.NLibNET", "Nokia.MILEDEX.UpdateLib", "NSUpdateMgr", "NSUpdateMgrUI", "UpdateManagerPostLocalization", "NSUpdateMgrAutoCheck" };
+            string[] keys = parts
+                .SelectMany(d => Directory.GetFiles(Path.Combine(repo, d), "*.*", SearchOption.AllDirectories))
                 .Where(f => f.EndsWith(".cs") || f.EndsWith(".xaml"))
                 .SelectMany(f => Regex.Matches(Regex.Replace(File.ReadAllText(f), @"^\s*//.*$", "", RegexOptions.Multiline), "\"(ids-[A-Za-z0-9_-]*[A-Za-z0-9_])\"").Cast<Match>())
                 .Select(m => m.Groups[1].Value).Distinct().ToArray();
