@@ -226,11 +226,11 @@ namespace Nokia.MILEDEX.UpdateLib
             return result;
         }
 
-        private void AddCDBRequestDetail(XmlDocument xmlDoc, XmlElement parent, string name, string dvalue)
+        private void AddCDBRequestDetail(XmlDocument xmlDoc, XmlElement parent, string name, string value)
         {
             XmlElement detail = xmlDoc.CreateElement(DETAIL_TAG);
             detail.SetAttribute(DETAIL_ID_ATTR, name);
-            detail.SetAttribute(DETAIL_VALUE_ATTR, dvalue);
+            detail.SetAttribute(DETAIL_VALUE_ATTR, value);
             parent.AppendChild(detail);
         }
 

@@ -137,7 +137,7 @@ namespace Nokia.NLib
           Collection<string> productCodes = new Collection<string>();
           // Enumeration stops at the first non-zero status, including the normal end of the list.
           // No error is thrown, so a bad upgrade code gives an empty collection.
-          for(int i = 0; (ulong)MsiEnumRelatedProducts(strUpgradeCode, 0, i++, sb) == 0; )
+          for(int i = 0; MsiEnumRelatedProducts(strUpgradeCode, 0, i++, sb) == 0; )
           {
             productCodes.Add(sb.ToString());
           }
